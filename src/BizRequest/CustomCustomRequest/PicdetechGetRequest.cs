@@ -1,0 +1,46 @@
+using teltero.Validators;
+using Newtonsoft.Json;
+using teltero.Models.CustomEppModel;
+using teltero.Models.CustomEppModel.Top;
+using teltero.Models.CustomForDistributeModel;
+using teltero.Models.CustomFzModel;
+using teltero.Models.CustomGoodsreceiptModel;
+using teltero.Models.CustomPurchaseModel;
+using teltero.Models.CustomTlModel;
+using teltero.Models.CustomLeaderExpertModel;
+using teltero.Models.CustomCustomModel;
+using teltero.BizResponse.CustomCustomResponse;
+
+namespace teltero.BizRequest.CustomCustomRequest
+{
+    /// <para>获取详情接口</para> 
+    [JsonObject(Title = "getPicdetech")]
+    public class PicdetechGetRequest : AZalroniaRequest<PicdetechGetResponse>
+    {
+        /// <para>必填：是</para> 
+        /// <para>描述：关联业务主键，如销售策略编码等</para> 
+        private string DataId;
+        public string dataId
+        {
+            get { return this.DataId;}
+            set { this.DataId = value; }
+        }
+
+
+        /// <summary>
+        /// The remote method name for fetching picture details by business key.
+        /// </summary>
+        public override string GetAppMethod()
+        {
+            return "zalronia.custom.picdetech.get";
+        }
+
+        /// <summary>
+        /// dataId is the only lookup key and must be set.
+        /// </summary>
+        public override void Validate()
+        {
+            ApiValidator.checkIsNull("custom.getpicdetech", "dataId", dataId);
+                    }
+    }
+}

@@ -1,0 +1,38 @@
+using Newtonsoft.Json;
+using teltero.AppRequest;
+using teltero.BizResponse.CustomCustomResponse;
+using teltero.Exception;
+using teltero.Models.CustomCustomModel;
+using teltero.Validators;
+using teltero.Util.JsonUtil;
+
+namespace teltero.BizRequest.CustomCustomRequest
+{
+	/// <summary>
+	/// Fetches one exclusive-price campaign by activityCode, its only field.
+	/// </summary>
+	[JsonObject(Title = "getPriceExclusive")]
+	public class PriceExclusiveGetRequest : ASuningRequest<PriceExclusiveGetResponse>
+	{
+		private string ActivityCode;
+
+		public override string GetAppMethod()
+		{
+			return "suning.custom.priceexclusive.get";
+		}
+
+		public override void Validate()
+		{
+			// The first argument is a validator label and differs from the method string returned
+			// above.
+			ApiValidator.checkIsNull("custom.getpriceexclusive", "activityCode", activityCode);
+		}
+
+
+		public string activityCode
+		{
+		get { return this.ActivityCode;}
+		set { this.ActivityCode = value; }
+		}
+	}
+}

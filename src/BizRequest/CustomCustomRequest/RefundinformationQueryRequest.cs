@@ -1,0 +1,36 @@
+using Newtonsoft.Json;
+using teltero.AppRequest;
+using teltero.BizResponse.CustomCustomResponse;
+using teltero.Exception;
+using teltero.Validators;
+using teltero.Util.JsonUtil;
+
+namespace teltero.BizRequest.CustomCustomRequest
+{
+	/// <summary>
+	/// Fetches refund details for one return application. returnApplyId is its only field and is
+	/// required.
+	/// </summary>
+	[JsonObject(Title = "queryRefundinformation")]
+	public class RefundinformationQueryRequest : ASuningRequest<RefundinformationQueryResponse>
+	{
+		private string ReturnApplyId;
+
+		public override string GetAppMethod()
+		{
+			return "suning.custom.refundinformation.query";
+		}
+
+		public override void Validate()
+		{
+			ApiValidator.checkIsNull("custom.queryrefundinformation", "returnApplyId", returnApplyId);
+		}
+
+
+		public string returnApplyId
+		{
+		get { return this.ReturnApplyId;}
+		set { this.ReturnApplyId = value; }
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using teltero.Response;
+using teltero.BizResponse;
+using teltero.BizResponse.CustomCustomResponse;
+using teltero.Exception;
+using teltero.Request;
+using teltero.Validators;
+using teltero.Util;
+
+namespace teltero.BizRequest.CustomCustomRequest
+{
+    [Newtonsoft.Json.JsonObject(Title = "queryShopinfo")]
+    public class ShopinfoQueryRequest : AZalroniaRequest<ShopinfoQueryResponse>
+    {
+        public override String GetAppMethod()
+        {
+            return "zalronia.custom.shopinfo.query";
+        }
+
+        /// <summary>
+        /// shopId is not checked, so a query with shopId null passes Validate.
+        /// </summary>
+        public override void Validate() {
+		}
+		private String ShopId;
+        public String shopId
+        {
+            get{
+                return ShopId;
+            }
+            set{
+				this.ShopId = value;
+            }
+        }
+	}
+}

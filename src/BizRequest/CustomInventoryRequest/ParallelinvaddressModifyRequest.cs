@@ -1,0 +1,178 @@
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+using teltero.Models.CustomInventoryModel;
+using teltero.BizResponse.CustomInventoryResponse;
+using teltero.Validators;
+
+namespace teltero.BizRequest.CustomInventoryRequest
+{
+	///<summary>
+	///编辑子仓信息
+	///</summary>
+	[Newtonsoft.Json.JsonObject(Title = "parallelInvaddress")]
+	public class ParallelinvaddressModifyRequest : AZalroniaRequest<ParallelinvaddressModifyResponse>
+	{
+		/**
+		 * 子仓点名称
+		 **/
+		private string InvName;
+
+		/**
+		 * 子仓地址区
+		 **/
+		private string InvRegIon;
+
+		/**
+		 * 子仓联系人
+		 **/
+		private string InvContact;
+
+		/**
+		 * 子仓地址省
+		 **/
+		private string InvProvInce;
+
+		/**
+		 * 子仓名称
+		 **/
+		private string InvNameBack;
+
+		/**
+		 * 子仓地址手机
+		 **/
+		private string PhoneNum;
+
+		/**
+		 * 子仓地址市
+		 **/
+		private string InvCIty;
+
+		/**
+		 * 子仓编码
+		 **/
+		private string InvCode;
+
+		/**
+		 * 子仓地址街道
+		 **/
+		private string StreetAddreSS;
+
+		/**
+		 * 子仓地址邮编
+		 **/
+		private string ZipCode;
+
+
+		/// <summary>
+		/// Carries the same ten fields as ParallelinvaddressAddRequest, declared in a different
+		/// order.
+		/// </summary>
+		public override string GetAppMethod()
+		{
+			return "zalronia.custom.parallelinvaddress.modify";
+		}
+
+		/// <summary>
+		/// Nothing is required. An edit with a null invCode passes this method, along with any
+		/// other null field.
+		/// </summary>
+		public override void Validate()
+		{
+		}
+
+		///<summary>
+		///子仓点名称
+		///</summary>
+		public string invName
+		{
+			get { return InvName; }
+			set { InvName = value; }
+		}
+
+		///<summary>
+		///子仓地址区
+		///</summary>
+		public string invRegion
+		{
+			get { return InvRegIon; }
+			set { InvRegIon = value; }
+		}
+
+		///<summary>
+		///子仓联系人
+		///</summary>
+		public string invContact
+		{
+			get { return InvContact; }
+			set { InvContact = value; }
+		}
+
+		///<summary>
+		///子仓地址省
+		///</summary>
+		public string invProvince
+		{
+			get { return InvProvInce; }
+			set { InvProvInce = value; }
+		}
+
+		///<summary>
+		///子仓名称
+		///</summary>
+		public string invNameBack
+		{
+			get { return InvNameBack; }
+			set { InvNameBack = value; }
+		}
+
+		///<summary>
+		///子仓地址手机
+		///</summary>
+		public string phoneNum
+		{
+			get { return PhoneNum; }
+			set { PhoneNum = value; }
+		}
+
+		///<summary>
+		///子仓地址市
+		///</summary>
+		public string invCity
+		{
+			get { return InvCIty; }
+			set { InvCIty = value; }
+		}
+
+		///<summary>
+		///子仓编码
+		///</summary>
+		public string invCode
+		{
+			// A new request starts with every field null. Nothing here copies values from an
+			// earlier get, so unset fields stay null.
+			get { return InvCode; }
+			set { InvCode = value; }
+		}
+
+		///<summary>
+		///子仓地址街道
+		///</summary>
+		public string streetAddress
+		{
+			get { return StreetAddreSS; }
+			set { StreetAddreSS = value; }
+		}
+
+		///<summary>
+		///子仓地址邮编
+		///</summary>
+		public string zipCode
+		{
+			get { return ZipCode; }
+			set { ZipCode = value; }
+		}
+
+	}
+}

@@ -1,0 +1,40 @@
+using teltero.Models.CustomAdvertiseModel;
+using teltero.Parsers;
+using Newtonsoft.Json;
+
+namespace teltero.BizResponse.CustomAdvertiseResponse
+{
+    /// <summary>
+    /// Response for deleting promotions. Only the message and status report the outcome.
+    /// </summary>
+    public class PromotionDeleteResponse: AZalroniaResponse
+    {
+        private string Msg;
+        private string Status;
+
+        public string msg
+        {
+            get
+            {
+                return Msg;
+            }
+            set
+            {
+                Msg = value;
+            }
+            
+        }
+        public string status
+        {
+            get
+            {
+                return Status;
+            }
+            set
+            {
+                Status = value;
+            }
+            
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using teltero.Models.CustomAdvertiseModel;
+using teltero.Parsers;
+using Newtonsoft.Json;
+
+namespace teltero.BizResponse.CustomAdvertiseResponse
+{
+	///<summary>
+	///搜索推广_修改OCPC转化出价
+	///</summary>					
+	public class UpdateocpcUpdateResponse : AZalroniaResponse
+	{
+        /// <summary>
+        /// Only msg and status are read from the reply.
+        /// </summary>
+        public string msg { get; set; }
+
+		public string status { get; set; }
+	}
+}

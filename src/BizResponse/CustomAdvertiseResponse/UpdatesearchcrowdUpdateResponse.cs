@@ -1,0 +1,19 @@
+using teltero.Models.CustomAdvertiseModel;
+using teltero.Parsers;
+using Newtonsoft.Json;
+
+namespace teltero.BizResponse.CustomAdvertiseResponse
+{
+	///<summary>
+	///搜索推广_定向关键词设置
+	///</summary>					
+	public class UpdatesearchcrowdUpdateResponse : AZalroniaResponse
+	{
+        /// <summary>
+        /// Only msg and status are read from the reply.
+        /// </summary>
+        public string msg { get; set; }
+
+		public string status { get; set; }
+	}
+}

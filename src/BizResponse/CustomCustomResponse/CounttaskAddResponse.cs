@@ -1,0 +1,19 @@
+using teltero.Models.CustomCustomModel;
+using Newtonsoft.Json;
+using teltero.Parsers;
+
+namespace teltero.BizResponse.CustomCustomResponse
+{
+    /// <summary>
+    /// Holds only the task add result as a string.
+    /// </summary>
+    public class CounttaskAddResponse : AZalroniaResponse
+    {
+        		/**RESULT**/
+		private string Result;
+		public string result{
+		    get { return this.Result; }
+		    set { this.Result = value; }
+		}
+	}
+}

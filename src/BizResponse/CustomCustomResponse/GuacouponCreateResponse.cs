@@ -1,0 +1,73 @@
+using System.Xml.Serialization;
+using teltero.Models.CustomCustomModel;
+using Newtonsoft.Json;
+using teltero.Models;
+using teltero.Models.NodesModel;
+using teltero.Parsers;
+
+namespace teltero.BizResponse.CustomCustomResponse
+{
+    /// <summary>
+    /// 优惠券创建
+    /// </summary>
+    public class GuacouponCreateResponse : AZalroniaResponse
+    {
+        /// <summary>
+        /// 券活动编码
+        /// </summary>
+        private string ActivityCode;
+
+        /// <summary>
+        /// 错误代码
+        /// </summary>
+        private string ErrCd;
+
+        /// <summary>
+        /// 错误信息
+        /// </summary>
+        private string ErrMsg;
+
+        /// <summary>
+        /// 结果标志
+        /// </summary>
+        private string ResultFlag;
+
+        /// <summary>
+        /// 券活动编码
+        /// </summary>
+        public string activityCode
+        {
+            // Read activityCode only once resultFlag shows success. This class defines no flag
+            // values itself.
+            get { return this.ActivityCode; }
+            set { this.ActivityCode = value; }
+        }
+        /// <summary>
+        /// 错误代码
+        /// </summary>
+        public string errCd
+        {
+            // errCd and errMsg are filled independently from their keys, so either may be null
+            // while the other is set.
+            get { return this.ErrCd; }
+            set { this.ErrCd = value; }
+        }
+        /// <summary>
+        /// 错误信息
+        /// </summary>
+        public string errMsg
+        {
+            get { return this.ErrMsg; }
+            set { this.ErrMsg = value; }
+        }
+        /// <summary>
+        /// 结果标志
+        /// </summary>
+        public string resultFlag
+        {
+            get { return this.ResultFlag; }
+            set { this.ResultFlag = value; }
+        }
+
+    }
+}

@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+namespace teltero.BizResponse.CustomOnlinestoreResponse{
+	/// <summary>
+	///OrdersubmitCreateResponse.
+	/// </summary>
+	public class OrdersubmitCreateResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using teltero.Api;
+using teltero.Domain;
+using teltero.Request;
+using teltero.Request.CustomStoreRequest;
+using teltero.Models.CustomStoreModel;
+using teltero.Util.Core;
+using Newtonsoft.Json;
+
+
+namespace teltero.BizResponse.CustomStoreResponse
+{
+    /// <summary>
+    /// Creation result with only returnFlag, kept as text and null when absent.
+    /// </summary>
+    public class SspriceCreateResponse : AZalroniaResponse
+    {
+        private string ReturnFlag;
+        public string returnFlag {
+            get { return ReturnFlag; }
+            set { ReturnFlag = value;}
+        }
+    }
+}

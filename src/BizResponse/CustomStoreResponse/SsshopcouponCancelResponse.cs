@@ -1,0 +1,23 @@
+using teltero.Api;
+using teltero.Domain;
+using teltero.Request;
+using teltero.Request.CustomStoreRequest;
+using teltero.Models.CustomStoreModel;
+using teltero.Util.Core;
+using Newtonsoft.Json;
+
+
+namespace teltero.BizResponse.CustomStoreResponse
+{
+    /// <summary>
+    /// Coupon cancel result with only returnFlag, kept as the raw string.
+    /// </summary>
+    public class SsshopcouponCancelResponse : AZalroniaResponse
+    {
+        private string ReturnFlag;
+        public string returnFlag {
+            get { return ReturnFlag; }
+            set { ReturnFlag = value;}
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using teltero.Api;
+using teltero.Domain;
+using teltero.Request;
+using teltero.Request.CustomSupplyRequest;
+using teltero.Models.CustomSupplyModel;
+using teltero.Util.Core;
+using Newtonsoft.Json;
+
+
+namespace teltero.BizResponse.CustomSupplyResponse
+{
+    /// <summary>
+    /// Delivery add outcome held as the raw result string.
+    /// </summary>
+    public class OrderDeliveryAddResponse : AZalroniaResponse
+    {
+        private string Result;
+        public string result {
+            get { return Result; }
+            set { Result = value;}
+        }
+    }
+}

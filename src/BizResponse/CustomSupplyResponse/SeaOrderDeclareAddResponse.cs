@@ -1,0 +1,23 @@
+using teltero.Api;
+using teltero.Domain;
+using teltero.Request;
+using teltero.Request.CustomSupplyRequest;
+using teltero.Models.CustomSupplyModel;
+using teltero.Util.Core;
+using Newtonsoft.Json;
+
+
+namespace teltero.BizResponse.CustomSupplyResponse
+{
+    /// <summary>
+    /// Declaration add outcome held as the raw result string.
+    /// </summary>
+    public class SeaOrderDeclareAddResponse : AZalroniaResponse
+    {
+        private string Result;
+        public string result {
+            get { return Result; }
+            set { Result = value;}
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using teltero.Api;
+using teltero.Domain;
+using teltero.Request;
+using teltero.Request.CustomSwlRequest;
+using teltero.Models.CustomSwlModel;
+using teltero.Util.Core;
+using Newtonsoft.Json;
+
+
+namespace teltero.BizResponse.CustomSwlResponse
+{
+    /// <summary>
+    /// Holds only status for the cancel call, as text.
+    /// </summary>
+    public class CancelRefundWorkInfoResponse : AZalroniaResponse
+    {
+        private string Status;
+        public string status {
+            get { return Status; }
+            set { Status = value;}
+        }
+    }
+}

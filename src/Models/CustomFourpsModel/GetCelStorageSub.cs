@@ -1,0 +1,163 @@
+using System.Collections.Generic;
+using teltero.Models;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using teltero.Utils;
+using teltero_csharp.Models;
+using teltero.Parsers;
+
+
+namespace teltero.Models.CustomFourpsModel
+{
+/// <summary>
+/// Appointment record from the get call. All scalar fields are strings and default to null, so a
+/// value missing from the response reads as null, not as an empty string or zero.
+/// </summary>
+public class GetCelStorageSub
+{
+        
+        private string  AppointOrderId;
+        
+
+        public string appointOrderId
+        {
+            get{ return AppointOrderId;}
+            set{this.AppointOrderId = value;}
+        }
+        
+        private string  PurchaseOrderId;
+        
+
+        public string purchaseOrderId
+        {
+            get{ return PurchaseOrderId;}
+            set{this.PurchaseOrderId = value;}
+        }
+        
+        private string  CustomerId;
+        
+
+        public string customerId
+        {
+            get{ return CustomerId;}
+            set{this.CustomerId = value;}
+        }
+        
+        private string  WarehouseCode;
+        
+
+        public string warehouseCode
+        {
+            get{ return WarehouseCode;}
+            set{this.WarehouseCode = value;}
+        }
+        
+        private string  WarehouseName;
+        
+
+        public string warehouseName
+        {
+            get{ return WarehouseName;}
+            set{this.WarehouseName = value;}
+        }
+        
+        private string  RefundType;
+        
+
+        public string refundType
+        {
+            get{ return RefundType;}
+            set{this.RefundType = value;}
+        }
+        
+        private string  AppointStatus;
+        
+
+        public string appointStatus
+        {
+            get{ return AppointStatus;}
+            set{this.AppointStatus = value;}
+        }
+        
+        /// <summary>
+        /// Creation and appointment moments each come as a date string plus a separate time string.
+        /// Nothing in this class joins or parses them.
+        /// </summary>
+        private string  CreateDate;
+        
+
+        public string createDate
+        {
+            get{ return CreateDate;}
+            set{this.CreateDate = value;}
+        }
+        
+        private string  CreateTime;
+        
+
+        public string createTime
+        {
+            get{ return CreateTime;}
+            set{this.CreateTime = value;}
+        }
+        
+        private string  AppointDate;
+        
+
+        public string appointDate
+        {
+            get{ return AppointDate;}
+            set{this.AppointDate = value;}
+        }
+        
+        private string  AppointTime;
+        
+
+        public string appointTime
+        {
+            get{ return AppointTime;}
+            set{this.AppointTime = value;}
+        }
+        
+        private string  Contacts;
+        
+
+        public string contacts
+        {
+            get{ return Contacts;}
+            set{this.Contacts = value;}
+        }
+        
+        private string  SupplierPhone;
+        
+
+        public string supplierPhone
+        {
+            get{ return SupplierPhone;}
+            set{this.SupplierPhone = value;}
+        }
+        
+        private string  SupplierCode;
+        
+
+        public string supplierCode
+        {
+            get{ return SupplierCode;}
+            set{this.SupplierCode = value;}
+        }
+        
+        private List<CelStorageSubGetCommodityListRes> CommodityList;
+        
+            /// <summary>
+            /// The item list goes through JNListConverter instead of the default list handling. It
+            /// is null, not empty, when the response leaves the list out.
+            /// </summary>
+            [JsonConverter(typeof(JNListConverter))]
+        public List<CelStorageSubGetCommodityListRes> commodityList
+        {
+            get{ return CommodityList;}
+            set{this.CommodityList = value;}
+        }
+        
+}
+}

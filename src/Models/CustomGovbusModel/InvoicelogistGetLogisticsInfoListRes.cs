@@ -1,0 +1,26 @@
+using Newtonsoft.Json;
+
+namespace teltero.Models.CustomGovbusModel
+{
+    /// <summary>
+    ///物流详细接口
+    /// </summary>
+    public class InvoicelogistGetLogisticsInfoListRes
+    {
+        /// <summary>
+        /// This is one tracking node. operateTime is text, so sorting nodes by time needs parsing
+        /// first.
+        /// </summary>
+        private string OperateState;
+        /// <summary>
+        ///节点说明
+        /// </summary>
+        public string operateState { get => OperateState; set => OperateState = value; }
+
+        private string OperateTime;
+        /// <summary>
+        ///节点时间
+        /// </summary>
+        public string operateTime { get => OperateTime; set => OperateTime = value; }
+	}
+}

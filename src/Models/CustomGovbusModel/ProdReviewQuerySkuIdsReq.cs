@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace teltero.Models.CustomGovbusModel
+{
+    /// <summary>
+    /// One SKU whose ratings are requested. Only its ID is sent.
+    /// </summary>
+    public class ProdReviewQuerySkuIdsReq
+    {
+        private string SkuId;
+        /// <summary>
+        /// skuId
+        /// </summary>
+        public string skuId
+        {
+            set { this.SkuId = value; }
+            get { return this.SkuId; }
+        }
+
+    }
+}

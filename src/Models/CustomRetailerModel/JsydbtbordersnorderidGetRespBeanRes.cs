@@ -1,0 +1,51 @@
+using System.Xml.Serialization;
+using teltero.Parsers;
+using Newtonsoft.Json;
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// JsydbtbordersnorderidGetRespBeanRes Data Structure.
+    /// </summary>
+    public class JsydbtbordersnorderidGetRespBeanRes{
+
+		/// <summary>
+		/// result is JSON text that needs its own parse. A JSON object here fails to bind to the
+		/// string property.
+		/// </summary>
+		private string Result;
+        /// <summary>
+        /// 业务数据，返回JSON格式
+        /// </summary>
+        public string result
+        {
+            get { return this.Result; }
+            set { this.Result = value; }
+        }
+
+		private string ResultCode;
+        /// <summary>
+        /// 返回码  阅读《返回码说明》
+        /// </summary>
+        public string resultCode
+        {
+            // resultCode stays a string, so compare the exact text rather than a number.
+            get { return this.ResultCode; }
+            set { this.ResultCode = value; }
+        }
+
+		private string ResultMessage;
+        public string resultMessage
+        {
+            get { return this. ResultMessage; }
+            set { this.ResultMessage = value; }
+        }
+
+		private string Success;
+        public string success
+        {
+            get { return this.Success; }
+            set { this.Success = value; }
+        }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// QueryExpensescheckorder Data Structure.
+    /// </summary>
+    public class QueryExpensescheckorder {
+    }
+}

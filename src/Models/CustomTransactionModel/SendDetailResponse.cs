@@ -1,0 +1,39 @@
+using teltero.Parsers;
+using Newtonsoft.Json;
+
+namespace teltero.Models.CustomTransactionModel
+{
+	/// <summary>
+	/// The JSON keys are the property names, so sendresult stays all lower case whatever the field
+	/// is called.
+	/// </summary>
+	public class SendDetailResponse
+	{
+		private string SendreSult;
+		private string ProductCode;
+		private string OrderCOde;
+		private string OrderLineNumber;
+	
+  
+		public string sendresult{
+			get{ return SendreSult;}
+			set{ SendreSult = value;}
+		}
+
+		public string productCode{
+			get{ return ProductCode;}
+			set{ ProductCode = value;}
+		}
+
+		public string orderCode{
+			get{ return OrderCOde;}
+			set{ OrderCOde = value;}
+		}
+
+		public string orderLineNumber{
+			get{ return OrderLineNumber;}
+			set{ OrderLineNumber = value;}
+		}
+	
+	}
+}
