@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using teltero.Utils;
 using teltero.BizResponse;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Domain;
 using teltero.Validators;
 
 namespace teltero.BizRequest

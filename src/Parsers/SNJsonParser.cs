@@ -58,8 +58,8 @@ namespace teltero.Parsers
                     if (CheckIsHasJProTypeInJToken(jTokenTitle))
                     {
                         snResponse = jTokenTitle.ToObject<T>();
-                        if (snResponse.GetType().GetProperty(GetRequestModelTitleName(snRequest)) == null
-                                || snResponse.GetType().GetProperty(GetRequestModelTitleName(snRequest)).GetValue(snResponse, null) == null)
+                        if (snResponse.GetType().GetProperty(GetRequestModelTitleName(snRequest)) != null
+                                && snResponse.GetType().GetProperty(GetRequestModelTitleName(snRequest)).GetValue(snResponse, null) == null)
                         {
                             snResponse = jToken.ToObject<T>();
                         }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.Logger;
-using teltero.Util;
 using teltero.Validators;
 using teltero.BizResponse.CustomAsmpResponse;
 using teltero.Models.CustomAsmpModel;

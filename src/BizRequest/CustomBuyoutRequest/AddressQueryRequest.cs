@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using teltero.Logger;
-using teltero.Util;
 using teltero.Validators;
 using teltero.BizResponse.CustomBuyoutResponse;
 

@@ -4,8 +4,6 @@ using teltero.BizResponse.CustomCommonResponse;
 using teltero.Models.CustomCommonModel;
 using teltero.BizRequest.CustomCommonRequest;
 using Newtonsoft.Json;
-using teltero.Extension;
-using teltero.Public;
 using teltero;
 
 namespace teltero.BizRequest.CustomCommonRequest

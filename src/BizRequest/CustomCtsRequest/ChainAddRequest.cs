@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomCtsResponse;
 using Newtonsoft.Json;
-using teltero.Models.CustomCtsModel;
 using teltero.Validators;
 
 

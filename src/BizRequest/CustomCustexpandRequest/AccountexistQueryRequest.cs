@@ -1,8 +1,6 @@
 using teltero.BizResponse.CustomCustexpandResponse;
 using Newtonsoft.Json;
 using teltero.BizRequest.CustomCustexpandRequest;
-using teltero.Extension;
-using teltero.Public;
 using teltero;
 using teltero.Validators;
 

@@ -3,8 +3,6 @@ using Newtonsoft.Json;
 
 //以下属性请根据SDK自动生成，不要修改
 
-using zalronia;
-using zalronia.util;
 using teltero.Models.CustomCustomModel;
 using teltero.Validators;
 using teltero.BizResponse.CustomCustomResponse;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using teltero.BizResponse.CustomCustomResponse;
 using teltero.Models.CustomCustomModel;
-using teltero.Models.Utilities;
 using teltero.Validators;
 
 namespace teltero.BizRequest.CustomCustomRequest

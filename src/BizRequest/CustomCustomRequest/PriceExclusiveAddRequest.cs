@@ -1,11 +1,8 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Models.CustomCustomModel;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -15,7 +12,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// fields.
 	/// </summary>
 	[JsonObject(Title = "addPriceExclusive")]
-	public class PriceExclusiveAddRequest : ASuningRequest<PriceExclusiveAddResponse>
+	public class PriceExclusiveAddRequest : AZalroniaRequest<PriceExclusiveAddResponse>
 	{
 		private string CreateWay;
 		private string ActivityName;

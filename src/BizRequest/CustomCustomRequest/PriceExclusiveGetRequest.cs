@@ -1,10 +1,7 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Models.CustomCustomModel;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -12,7 +9,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Fetches one exclusive-price campaign by activityCode, its only field.
 	/// </summary>
 	[JsonObject(Title = "getPriceExclusive")]
-	public class PriceExclusiveGetRequest : ASuningRequest<PriceExclusiveGetResponse>
+	public class PriceExclusiveGetRequest : AZalroniaRequest<PriceExclusiveGetResponse>
 	{
 		private string ActivityCode;
 

@@ -1,11 +1,8 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Models.CustomCustomModel;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -14,7 +11,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// limitNum.
 	/// </summary>
 	[JsonObject(Title = "modifyPriceExclusive")]
-	public class PriceExclusiveModifyRequest : ASuningRequest<PriceExclusiveModifyResponse>
+	public class PriceExclusiveModifyRequest : AZalroniaRequest<PriceExclusiveModifyResponse>
 	{
 		private string ActivityCode;
 		private string CreateWay;

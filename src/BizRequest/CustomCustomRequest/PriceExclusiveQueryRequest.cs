@@ -1,18 +1,15 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
 	/// <summary>
-	/// Lists campaigns. It derives from ASelectSuningRequest, while the add, get and modify
-	/// requests derive from ASuningRequest.
+	/// Lists campaigns. It derives from ASelectZalroniaRequest, while the add, get and modify
+	/// requests derive from AZalroniaRequest.
 	/// </summary>
 	[JsonObject(Title = "queryPriceExclusive")]
-	public class PriceExclusiveQueryRequest : ASelectSuningRequest<PriceExclusiveQueryResponse>
+	public class PriceExclusiveQueryRequest : ASelectZalroniaRequest<PriceExclusiveQueryResponse>
 	{
 		private string ActivityStatus;
 		private string StartTime;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Sets a price for a product or item code.
 	/// </summary>
 	[JsonObject(Title = "updatePrice")]
-	public class PriceUpdateRequest : ASuningRequest<PriceUpdateResponse>
+	public class PriceUpdateRequest : AZalroniaRequest<PriceUpdateResponse>
 	{
 		private string DeductiblePrice;
 		private string ItemCode;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -12,7 +9,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// validator field name, so renaming the property changes what is sent.
 	/// </summary>
 	[JsonObject(Title = "addProductoperate")]
-	public class ProductoperateAddRequest : ASuningRequest<ProductoperateAddResponse>
+	public class ProductoperateAddRequest : AZalroniaRequest<ProductoperateAddResponse>
 	{
 		private string Channel;
 		private string CustNum;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Confirms a product operation for one partnumber in one shop.
 	/// </summary>
 	[JsonObject(Title = "confirmProductoperate")]
-	public class ProductoperateConfirmRequest : ASuningRequest<ProductoperateConfirmResponse>
+	public class ProductoperateConfirmRequest : AZalroniaRequest<ProductoperateConfirmResponse>
 	{
 		private string Partnumber;
 		private string ShopId;

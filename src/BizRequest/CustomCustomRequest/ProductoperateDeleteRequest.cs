@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Removes a product operation. It carries the same four fields as the confirm request.
 	/// </summary>
 	[JsonObject(Title = "deleteProductoperate")]
-	public class ProductoperateDeleteRequest : ASuningRequest<ProductoperateDeleteResponse>
+	public class ProductoperateDeleteRequest : AZalroniaRequest<ProductoperateDeleteResponse>
 	{
 		private string CustNum;
 		private string Partnumber;

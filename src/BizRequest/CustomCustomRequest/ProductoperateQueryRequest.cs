@@ -1,18 +1,15 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
 	/// <summary>
 	/// Queries product operations by customer and city codes. pageSize is not declared in this
-	/// class and comes from ASelectSuningRequest.
+	/// class and comes from ASelectZalroniaRequest.
 	/// </summary>
 	[JsonObject(Title = "queryProductoperate")]
-	public class ProductoperateQueryRequest : ASelectSuningRequest<ProductoperateQueryResponse>
+	public class ProductoperateQueryRequest : ASelectZalroniaRequest<ProductoperateQueryResponse>
 	{
 		private string CustNum;
 		private string CityId;

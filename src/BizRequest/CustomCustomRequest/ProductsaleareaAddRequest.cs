@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Adds a sale area for a product. ciyCode is used as it stands and is sent under that key.
 	/// </summary>
 	[JsonObject(Title = "addProductsalearea")]
-	public class ProductsaleareaAddRequest : ASuningRequest<ProductsaleareaAddResponse>
+	public class ProductsaleareaAddRequest : AZalroniaRequest<ProductsaleareaAddResponse>
 	{
 		private string CiyCode;
 		private string ItemCode;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Looks up sale areas by itemCode and productCode.
 	/// </summary>
 	[JsonObject(Title = "queryProductsalearea")]
-	public class ProductsaleareaQueryRequest : ASuningRequest<ProductsaleareaQueryResponse>
+	public class ProductsaleareaQueryRequest : AZalroniaRequest<ProductsaleareaQueryResponse>
 	{
 		private string ItemCode;
 		private string ProductCode;

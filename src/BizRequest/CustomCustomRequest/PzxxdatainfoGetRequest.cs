@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Takes only payeeRegisterNo and platformCoding, and requires both.
 	/// </summary>
 	[JsonObject(Title = "getPzxxdatainfo")]
-	public class PzxxdatainfoGetRequest : ASuningRequest<PzxxdatainfoGetResponse>
+	public class PzxxdatainfoGetRequest : AZalroniaRequest<PzxxdatainfoGetResponse>
 	{
 		private string PayeeRegisterNo;
 		private string PlatformCoding;

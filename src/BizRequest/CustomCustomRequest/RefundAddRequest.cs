@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Adds a refund entry keyed by tabNumber.
 	/// </summary>
 	[JsonObject(Title = "addRefund")]
-	public class RefundAddRequest : ASuningRequest<RefundAddResponse>
+	public class RefundAddRequest : AZalroniaRequest<RefundAddResponse>
 	{
 		private string Amount;
 		/// <summary>

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -12,7 +9,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// required.
 	/// </summary>
 	[JsonObject(Title = "queryRefundinformation")]
-	public class RefundinformationQueryRequest : ASuningRequest<RefundinformationQueryResponse>
+	public class RefundinformationQueryRequest : AZalroniaRequest<RefundinformationQueryResponse>
 	{
 		private string ReturnApplyId;
 

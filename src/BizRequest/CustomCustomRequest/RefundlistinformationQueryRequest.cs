@@ -1,18 +1,15 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
 	/// <summary>
-	/// Lists refunds by a modification window. It derives from ASelectSuningRequest, unlike the
+	/// Lists refunds by a modification window. It derives from ASelectZalroniaRequest, unlike the
 	/// single-refund query.
 	/// </summary>
 	[JsonObject(Title = "queryRefundlistinformation")]
-	public class RefundlistinformationQueryRequest : ASelectSuningRequest<RefundlistinformationQueryResponse>
+	public class RefundlistinformationQueryRequest : ASelectZalroniaRequest<RefundlistinformationQueryResponse>
 	{
 		private string EndModified;
 		private string ReturnStatus;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -11,7 +8,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// Sends a refund message for one return application.
 	/// </summary>
 	[JsonObject(Title = "confirmRefundmessages")]
-	public class RefundmessagesConfirmRequest : ASuningRequest<RefundmessagesConfirmResponse>
+	public class RefundmessagesConfirmRequest : AZalroniaRequest<RefundmessagesConfirmResponse>
 	{
 		private string MsgImage;
 		private string MsgInfo;

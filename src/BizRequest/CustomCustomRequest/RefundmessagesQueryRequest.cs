@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -12,7 +9,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// confirm and information requests use.
 	/// </summary>
 	[JsonObject(Title = "queryRefundmessages")]
-	public class RefundmessagesQueryRequest : ASuningRequest<RefundmessagesQueryResponse>
+	public class RefundmessagesQueryRequest : AZalroniaRequest<RefundmessagesQueryResponse>
 	{
 		private string ReturnApplyId;
 

@@ -1,11 +1,7 @@
 using System;
-using teltero.Response;
 using teltero.BizResponse;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
-using teltero.Request;
 using teltero.Validators;
-using teltero.Util;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {

@@ -3,9 +3,7 @@ namespace teltero.BizRequest.CustomCustomRequest
     using Newtonsoft.Json;
 
     using teltero;
-    using teltero.Util;
     using teltero.Validators;
-    using teltero.ApiException;
     using teltero.BizResponse.CustomCustomResponse;
 
 

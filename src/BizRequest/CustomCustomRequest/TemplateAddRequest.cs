@@ -2,7 +2,6 @@ using teltero.BizResponse.CustomCustomResponse;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using teltero.Validators;
-using teltero.Util;
 namespace teltero.BizRequest.CustomCustomRequest
 {
    /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using teltero.Validators;
-using teltero.Util;
 namespace teltero.BizRequest.CustomCustomRequest
 {
    /// <summary>

@@ -3,7 +3,6 @@ using System;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using teltero.Validators;
-using teltero.Util;
 namespace teltero.BizRequest.CustomCustomRequest
 {
    /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using teltero.Response;
-using teltero.Util;
 using teltero.Validators;
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomCustomResponse;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using teltero.Response;
-using teltero.Util;
 using teltero.Validators;
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomCustomResponse;

@@ -1,13 +1,5 @@
 using teltero.Validators;
 using Newtonsoft.Json;
-using teltero.Models.CustomEppModel;
-using teltero.Models.CustomEppModel.Top;
-using teltero.Models.CustomForDistributeModel;
-using teltero.Models.CustomFzModel;
-using teltero.Models.CustomGoodsreceiptModel;
-using teltero.Models.CustomPurchaseModel;
-using teltero.Models.CustomTlModel;
-using teltero.Models.CustomLeaderExpertModel;
 using teltero.Models.CustomCustomModel;
 using teltero.BizResponse.CustomCustomResponse;
 

@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomCustomResponse;
 using teltero.Models.CustomCustomModel;
-using teltero.Models.Utilities;
 using teltero.Validators;
 
 namespace teltero.BizRequest.CustomCustomRequest

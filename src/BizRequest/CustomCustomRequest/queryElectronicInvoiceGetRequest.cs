@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using teltero.AppRequest;
 using teltero.BizResponse.CustomCustomResponse;
-using teltero.Exception;
 using teltero.Validators;
-using teltero.Util.JsonUtil;
 
 namespace teltero.BizRequest.CustomCustomRequest
 {
@@ -12,7 +9,7 @@ namespace teltero.BizRequest.CustomCustomRequest
 	/// electronicinvoice.get, not the class name.
 	/// </summary>
 	[JsonObject(Title = "queryElectronicInvoice")]
-	public class queryElectronicInvoiceGetRequest : ASuningRequest<queryElectronicInvoiceGetResponse>
+	public class queryElectronicInvoiceGetRequest : AZalroniaRequest<queryElectronicInvoiceGetResponse>
 	{
 		private string OrderId;
 		private string ProductCode;

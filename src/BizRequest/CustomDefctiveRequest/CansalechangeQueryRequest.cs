@@ -1,5 +1,3 @@
-using teltero.Response;
-using teltero.Util;
 using teltero.Validators;
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomDefctiveResponse;

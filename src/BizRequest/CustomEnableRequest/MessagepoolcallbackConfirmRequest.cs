@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomEnableResponse;
-using teltero.Util;
 using teltero.Validators;
 using teltero.Exceptions;
 using teltero.Models.CustomEnableModel;

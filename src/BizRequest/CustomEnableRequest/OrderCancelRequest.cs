@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomEnableResponse;
-using teltero.Util;
 using teltero.Validators;
 using teltero.Exceptions;
 namespace teltero.BizRequest.CustomEnableRequest

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using teltero.Request;
 using teltero.Validators;
 using teltero.BizResponse.CustomGovbusResponse;
 

@@ -1,6 +1,3 @@
-using teltero.Tools;
-using teltero.Domain;
-using teltero.Exception;
 using teltero.Validators;
 using teltero.BizRequest;
 using teltero.BizResponse.CustomGovbusResponse;

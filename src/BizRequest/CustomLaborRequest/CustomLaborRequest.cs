@@ -2,10 +2,6 @@ namespace teltero.BizRequest.CustomLaborRequest
 {
 	using Newtonsoft.Json;
 	using teltero.BizResponse.CustomLaborResponse;
-	using teltero.Client;
-	using teltero.Internal.Mapping;
-	using teltero.Request;
-	using teltero.Util;
 	using teltero.Validators;
 	
 	/// <summary>

@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomMarketResponse;
 using teltero.Validators;
-using teltero.util;
 
 namespace teltero.BizRequest.CustomMarketRequest
 {

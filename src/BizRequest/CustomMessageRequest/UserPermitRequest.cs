@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomMessageResponse;
 using teltero.Validators;
-using teltero.util;
 
 namespace teltero.BizRequest.CustomMessageRequest
 {

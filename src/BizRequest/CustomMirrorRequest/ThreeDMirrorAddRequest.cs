@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomMirrorResponse;
 using teltero.Validators;
-using teltero.util;
 
 namespace teltero.BizRequest.CustomMirrorRequest
 {

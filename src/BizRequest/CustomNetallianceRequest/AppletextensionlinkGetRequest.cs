@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomNetallianceResponse;
 using teltero.Validators;
-using teltero.util;
 
 namespace teltero.BizRequest.CustomNetallianceRequest
 {

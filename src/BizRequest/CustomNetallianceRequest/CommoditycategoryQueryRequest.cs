@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using teltero.BizResponse.CustomNetallianceResponse;
 using teltero.Validators;
-using teltero.util;
 using teltero.Models.CustomNetallianceModel;
 
 namespace teltero.BizRequest.CustomNetallianceRequest

@@ -1,6 +1,5 @@
 using teltero.BizResponse.CustomNetalliancejuResponse;
 using teltero.Validators;
-using teltero.util;
 
 namespace teltero.BizRequest.CustomNetalliancejuRequest
 {

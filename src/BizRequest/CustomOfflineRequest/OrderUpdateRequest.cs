@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOfflineResponse;
 using teltero.Models.CustomOfflineModel;
 using teltero.Validators;
@@ -16,7 +11,7 @@ namespace teltero.BizRequest.CustomOfflineRequest
     /// OrderUpdateRequest Request
     /// </summary>
     [JsonObject(Title = "updateOrder")]
-    public class OrderUpdateRequest:ASuningRequest<OrderUpdateResponse>
+    public class OrderUpdateRequest:AZalroniaRequest<OrderUpdateResponse>
     {
 
 		///<summary>

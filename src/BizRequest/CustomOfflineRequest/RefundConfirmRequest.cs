@@ -1,8 +1,3 @@
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOfflineResponse;
 using teltero.Validators;
 using Newtonsoft.Json;
@@ -14,7 +9,7 @@ namespace teltero.BizRequest.CustomOfflineRequest
     /// RefundConfirmRequest Request
     /// </summary>
     [JsonObject(Title = "confirmRefund")]
-    public class RefundConfirmRequest:ASuningRequest<RefundConfirmResponse>
+    public class RefundConfirmRequest:AZalroniaRequest<RefundConfirmResponse>
     {
 
 		///<summary>

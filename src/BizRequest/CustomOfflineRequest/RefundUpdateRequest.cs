@@ -1,8 +1,3 @@
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOfflineResponse;
 using teltero.Validators;
 using Newtonsoft.Json;
@@ -14,7 +9,7 @@ namespace teltero.BizRequest.CustomOfflineRequest
     /// RefundUpdateRequest Request
     /// </summary>
     [JsonObject(Title = "updateRefund")]
-    public class RefundUpdateRequest:ASuningRequest<RefundUpdateResponse>
+    public class RefundUpdateRequest:AZalroniaRequest<RefundUpdateResponse>
     {
 
 		///<summary>

@@ -1,8 +1,3 @@
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOnlineResponse;
 using teltero.Validators;
 using Newtonsoft.Json;
@@ -14,7 +9,7 @@ namespace teltero.BizRequest.CustomOnlineRequest
     /// ActivityGetRequest Request
     /// </summary>
     [JsonObject(Title = "getActivity")]
-    public class ActivityGetRequest:ASuningRequest<ActivityGetResponse>
+    public class ActivityGetRequest:AZalroniaRequest<ActivityGetResponse>
     {
 
 		///<summary>

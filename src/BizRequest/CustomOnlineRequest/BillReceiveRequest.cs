@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOnlineResponse;
 using teltero.Models.CustomOnlineModel;
 using teltero.Validators;
@@ -16,7 +11,7 @@ namespace teltero.BizRequest.CustomOnlineRequest
     /// BillReceiveRequest Request
     /// </summary>
     [JsonObject(Title = "receiveBill")]
-    public class BillReceiveRequest:ASuningRequest<BillReceiveResponse>
+    public class BillReceiveRequest:AZalroniaRequest<BillReceiveResponse>
     {
 
 		///<summary>

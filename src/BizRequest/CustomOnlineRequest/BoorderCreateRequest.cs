@@ -1,8 +1,3 @@
-using Suning.SuningOpenApi.Sdk.Domain;
-using Suning.SuningOpenApi.Sdk.Exception;
-using Suning.SuningOpenApi.Sdk.Request;
-using Suning.SuningOpenApi.Sdk.Response;
-using Suning.SuningOpenApi.Sdk.Util;
 using teltero.BizResponse.CustomOnlineResponse;
 using teltero.Models.CustomOnlineModel;
 using teltero.Validators;
@@ -15,7 +10,7 @@ namespace teltero.BizRequest.CustomOnlineRequest
     /// BoorderCreateRequest Request
     /// </summary>
     [JsonObject(Title = "createBoorder")]
-    public class BoorderCreateRequest:ASuningRequest<BoorderCreateResponse>
+    public class BoorderCreateRequest:AZalroniaRequest<BoorderCreateResponse>
     {
 
 		///<summary>

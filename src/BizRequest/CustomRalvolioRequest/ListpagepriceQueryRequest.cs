@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using teltero;
-using teltero.Http;
 using teltero.Validators;
 using teltero.BizResponse.CustomRalvolioResponse;
 using Newtonsoft.Json;

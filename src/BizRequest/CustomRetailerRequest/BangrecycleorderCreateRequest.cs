@@ -1,6 +1,5 @@
 using teltero.Utils;
 using teltero.BizResponse.CustomRetailerResponse;
-using teltero.Exception;
 
 using Newtonsoft.Json;
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Validators;
-using teltero.Util;
 
 namespace teltero.BizRequest.CustomRetailerRequest
 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using teltero;
-using teltero.Popservices;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Validators;
 using teltero.Models.CustomRetailerModel;

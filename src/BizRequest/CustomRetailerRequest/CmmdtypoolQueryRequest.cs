@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using teltero;
-using teltero.Popservices;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Validators;
 using Newtonsoft.Json;

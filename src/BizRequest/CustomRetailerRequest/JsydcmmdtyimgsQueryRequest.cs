@@ -1,4 +1,3 @@
-using teltero.Response;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Models.CustomRetailerModel;
 using teltero.Validators;

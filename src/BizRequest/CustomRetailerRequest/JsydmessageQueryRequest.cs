@@ -1,5 +1,4 @@
 using System;
-using teltero.Response;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Models.CustomRetailerModel;
 using teltero.Validators;

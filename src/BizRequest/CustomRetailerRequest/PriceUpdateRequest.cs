@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using teltero.Response;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Models.CustomRetailerModel;
 using teltero.Validators;

@@ -3,8 +3,6 @@ namespace teltero.BizRequest.CustomRetailerRequest
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using teltero;
-using teltero.net.zalronia.api.sdk.domain;
-using teltero.net.zalronia.api.sdk.util;
 
     /// <summary>
     /// Newtonsoft.Json reads this Title as schema metadata for the object; it does not rename the

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.Validators;
-using teltero.BizResponse.BizResponse.CustomSelfmarketResponse;
+using teltero.BizResponse.CustomSelfmarketResponse;
 using teltero;
 using teltero.Models.CustomSelfmarketModel;
 using teltero.Models;

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using teltero.Validators;
-using teltero.BizResponse.BizResponse.CustomSelfmarketResponse;
+using teltero.BizResponse.CustomSelfmarketResponse;
 using teltero;
 using teltero.Models.CustomSelfmarketModel;
 using teltero.Models;

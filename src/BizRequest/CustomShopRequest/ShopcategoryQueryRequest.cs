@@ -1,5 +1,4 @@
 using teltero;
-using teltero.Http;
 using teltero.Validators;
 using teltero.BizResponse.CustomShopResponse;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using System;
 using teltero;
-using teltero.Http;
 using teltero.Validators;
 using teltero.BizResponse.CustomShopResponse;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using teltero.BizResponse.CustomUnionResponse;
 using teltero.Validators;
 using Newtonsoft.Json;
 

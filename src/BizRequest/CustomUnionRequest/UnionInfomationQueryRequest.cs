@@ -1,4 +1,3 @@
-using teltero.BizResponse.CustomUnionResponse;
 using teltero.Models.CustomUnionModel;
 
 using teltero.Models;

@@ -1,4 +1,3 @@
-using teltero.Core;
 
 namespace teltero.BizResponse.CustomAdvertiseResponse
 {

@@ -1,5 +1,4 @@
 using System;
-using teltero.Core;
 
 namespace teltero.BizResponse.CustomAsmpResponse
 {

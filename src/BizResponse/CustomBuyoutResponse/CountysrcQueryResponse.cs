@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using teltero.Core;
 using teltero.Models.CustomBuyoutModel;
 
 namespace teltero.BizResponse.CustomBuyoutResponse

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using teltero.Models.CustomCustomModel;
 using Newtonsoft.Json;
 using teltero.Models;
-using teltero.Models.NodesModel;
 using teltero.Parsers;
 
 namespace teltero.BizResponse.CustomCustomResponse

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using teltero.Models.CustomCustomModel;
-using teltero.Util;
 using Newtonsoft.Json;
 using teltero.Parsers;
 

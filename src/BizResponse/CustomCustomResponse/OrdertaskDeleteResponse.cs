@@ -1,4 +1,3 @@
-using teltero.Util;
 
 namespace teltero.BizResponse.CustomCustomResponse
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.Models.CustomCustomModel;
-using teltero.Domain.CustomCustom;
-using teltero.Util;
 using teltero.Parsers;
 
 

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using teltero.Models.CustomCustomModel;
-using teltero.Domain.CustomCustom;
-using teltero.Util;
 using teltero.Parsers;
 
 

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using teltero.Models.CustomDefctiveModel;
-using teltero.Domain.CustomDefctive;
-using teltero.Util;
 using teltero.Parsers;
 
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.Models.CustomEnableModel;
-using teltero.Domain.CustomEnable;
-using teltero.Util;
 using teltero.Parsers;
 
 

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using teltero.Models.CustomEnableModel;
-using teltero.Domain.CustomEnable;
-using teltero.Util;
 using teltero.Parsers;
 
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using teltero.Request;
-using teltero.Response;
 using teltero.Models.CustomEnableModel;
 using teltero.Parsers;
 namespace teltero.BizResponse.CustomEnableResponse

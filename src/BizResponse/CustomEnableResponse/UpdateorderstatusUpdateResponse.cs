@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using teltero.Request;
-using teltero.Response;
 using teltero.Models.CustomEnableModel;
 using teltero.Parsers;
 namespace teltero.BizResponse.CustomEnableResponse

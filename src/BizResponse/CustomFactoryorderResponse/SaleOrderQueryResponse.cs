@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using teltero.Models.CustomFactoryorderModel;
 using Newtonsoft.Json;
 using teltero.Parsers;
  

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using teltero.Models.CustomGovbusModel;
-using teltero.Domain;
 using teltero.Parsers;
 using teltero.BizResponse;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using teltero.Api.CustomGovbus;
 using System.Xml.Serialization;
 using teltero.Models.CustomGovbusModel;
 using teltero.Parsers;

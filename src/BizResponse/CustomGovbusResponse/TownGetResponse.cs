@@ -1,4 +1,3 @@
-using teltero.Api.CustomGovbus;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using teltero.Models.CustomGovbusModel;

@@ -1,4 +1,3 @@
-using teltero.Api.CustomHgyw;
 using System.Xml.Serialization;
 using teltero.Models.CustomHgywModel;
 using teltero.Parsers;

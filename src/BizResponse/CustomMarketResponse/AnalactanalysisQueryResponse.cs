@@ -1,4 +1,3 @@
-using teltero.Models.CustomMarketModel;
 using Newtonsoft.Json;
 using teltero.Parsers;
 

@@ -4,8 +4,6 @@ namespace teltero.BizResponse.CustomRalvolioResponse
 
     using teltero.Models.CustomRalvolioModel;
     using teltero.Parsers;
-    using teltero.Tools;
-    using teltero.Constants;
 
     using Newtonsoft.Json;
 

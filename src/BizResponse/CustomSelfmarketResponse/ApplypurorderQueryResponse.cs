@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using teltero.Domain;
 using teltero.Models.CustomSelfmarketModel;
 using teltero.Parsers;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using teltero.Domain;
 using teltero.Parsers;
 using Newtonsoft.Json;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
-using teltero.Util;
 using teltero.Models;
 using teltero.Parsers;
 using teltero.Models.CustomSelfmarketModel;

@@ -1,8 +1,3 @@
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSwlRequest;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 using teltero.Models.CustomSwlModel;
 

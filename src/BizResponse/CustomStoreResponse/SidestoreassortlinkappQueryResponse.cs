@@ -1,9 +1,4 @@
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomStoreRequest;
 using teltero.Models.CustomStoreModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

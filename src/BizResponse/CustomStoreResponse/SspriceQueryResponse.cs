@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomStoreRequest;
 using teltero.Models.CustomStoreModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

@@ -1,9 +1,3 @@
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSuperextRequest;
-using teltero.Models.CustomSuperextModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

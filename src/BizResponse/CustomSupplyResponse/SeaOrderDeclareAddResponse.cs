@@ -1,9 +1,4 @@
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSupplyRequest;
 using teltero.Models.CustomSupplyModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSupplyRequest;
 using teltero.Models.CustomSupplyModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

@@ -1,9 +1,4 @@
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSwlRequest;
 using teltero.Models.CustomSwlModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

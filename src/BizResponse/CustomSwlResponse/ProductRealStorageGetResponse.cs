@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using teltero.Api;
-using teltero.Domain;
-using teltero.Request;
-using teltero.Request.CustomSwlRequest;
 using teltero.Models.CustomSwlModel;
-using teltero.Util.Core;
 using Newtonsoft.Json;
 
 

@@ -1,5 +1,3 @@
-using teltero.Api.PanguPopGoodsIntgatedPerformance;
-using teltero.Util;
 using System.Collections.Generic;
 namespace teltero.Models.CustomCustomModel
 {
@@ -23,7 +21,7 @@ namespace teltero.Models.CustomCustomModel
         /// The custom list converter reads childProductList instead of the default list handling;
         /// if the key is absent the list stays null, so check before iterating.
         /// </summary>
-        [Newtonsoft.Json.JsonConverter(typeof(teltero.Parsers.JNListConverter<List<PpactivityproductQueryChildProductListRes>,PpactivityproductQueryChildProductListRes>))]
+        [Newtonsoft.Json.JsonConverter(typeof(teltero.Parsers.JNListConverter))]
         public List<PpactivityproductQueryChildProductListRes> childProductList { get { return this.ChildProductList; } set { this.ChildProductList = value; } }
 
         private string LimitNum;

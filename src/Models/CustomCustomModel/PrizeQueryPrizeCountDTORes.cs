@@ -1,5 +1,3 @@
-using teltero.Api.PanguPopGoodsIntgatedPerformance;
-using teltero.Util;
 namespace teltero.Models.CustomCustomModel
 {
     /// <summary>

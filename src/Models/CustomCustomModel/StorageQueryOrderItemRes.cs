@@ -11,7 +11,7 @@ namespace teltero.Models.CustomCustomModel
         /// This list is read through JNListConverter, not Json.NET's built-in list handling. The
         /// attribute must stay on the property, where Json.NET looks for it.
         /// </summary>
-        [JsonConverter(typeof(JNListConverter<StorageQueryInvItemsRes>))]
+        [JsonConverter(typeof(JNListConverter))]
         public List<StorageQueryInvItemsRes> invItems
         {
             get { return InvItems; }

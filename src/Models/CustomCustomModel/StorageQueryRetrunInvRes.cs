@@ -14,7 +14,7 @@ namespace teltero.Models.CustomCustomModel
         /// <summary>
         /// The converter's type argument must match the List element type, as it does for invItems.
         /// </summary>
-        [JsonConverter(typeof(JNListConverter<StorageQueryOrderItemRes>))]
+        [JsonConverter(typeof(JNListConverter))]
         public List<StorageQueryOrderItemRes> orderItem
         {
             get { return OrderItem; }

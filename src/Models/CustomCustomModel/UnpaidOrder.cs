@@ -213,7 +213,7 @@ namespace teltero.Models.CustomCustomModel
         /// The order lines are read through JNListConverter. If the key is absent the setter is
         /// never called and the list stays null, so check for null before iterating.
         /// </summary>
-        [JsonConverter(typeof(JNListConverter<unpaidOrderQueryUnpaidOrderDetailRes>))]
+        [JsonConverter(typeof(JNListConverter))]
         public List<unpaidOrderQueryUnpaidOrderDetailRes> unpaidOrderDetail
         {
             get { return UnpaidOrderDetail; }

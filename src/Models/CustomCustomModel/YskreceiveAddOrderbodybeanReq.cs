@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using teltero.Models.CustomModels;
 using teltero.Models.CustomCustomModel;
 
 

@@ -1,4 +1,3 @@
-using teltero.Models.BasicModel;
 
 namespace teltero.Models.CustomCustomModel
 {

@@ -2,7 +2,6 @@ using teltero.Models;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using teltero.Utils;
-using teltero_csharp.Models;
 using teltero.Parsers;
 
 

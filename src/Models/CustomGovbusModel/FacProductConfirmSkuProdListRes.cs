@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using teltero.Models;
-using teltero.Models.Response;
 using Newtonsoft.Json;
 namespace teltero.Models.CustomGovbusModel
 {

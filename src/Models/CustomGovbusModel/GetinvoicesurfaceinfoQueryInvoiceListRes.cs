@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using teltero.Models;
-using teltero.Models.Response;
 using teltero.Parsers;
 using Newtonsoft.Json;
 namespace teltero.Models.CustomGovbusModel

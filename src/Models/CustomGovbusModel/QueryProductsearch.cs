@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using teltero.Parsers;
-using teltero.Response.CustomGovbusResponse;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

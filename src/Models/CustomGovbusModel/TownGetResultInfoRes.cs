@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using teltero.Api;
-using teltero.Domain;
 
 namespace teltero.Models.CustomGovbusModel
 {

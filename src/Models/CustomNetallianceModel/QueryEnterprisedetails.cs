@@ -1,9 +1,6 @@
 using teltero;
-using teltero.Connector;
 using teltero.Parsers;
 using Newtonsoft.Json;
-using teltero.Exceptions.SdkExceptions;
-using teltero.Models.OrderModel;
 
 
 namespace teltero.Models.CustomNetallianceModel

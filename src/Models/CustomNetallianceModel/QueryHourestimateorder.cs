@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using teltero;
-using teltero.Connector;
 using teltero.Parsers;
 using Newtonsoft.Json;
-using teltero.Exceptions.SdkExceptions;
 
 namespace teltero.Models.CustomNetallianceModel
 {

@@ -1,8 +1,6 @@
 using teltero;
-using teltero.Connector;
 using teltero.Parsers;
 using Newtonsoft.Json;
-using teltero.Exceptions.SdkExceptions;
 
 namespace teltero.Models.CustomNetallianceModel
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using teltero.Parsers;
 using Newtonsoft.Json;
-using teltero.Converters;
 namespace teltero.Models.CustomNetallianceModel
 {
  /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using teltero.Parsers;
 using Newtonsoft.Json;
-using teltero.Converters;
 namespace teltero.Models.CustomNetallianceModel
 {
  /// <summary>

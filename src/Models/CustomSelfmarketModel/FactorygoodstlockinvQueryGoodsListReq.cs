@@ -1,5 +1,4 @@
 namespace teltero.Models.CustomSelfmarketModel{
-	using teltero.Response;
 
 	/// <summary>
 	/// Request filter for temporary stock locks. Every property is a plain string with no checks,

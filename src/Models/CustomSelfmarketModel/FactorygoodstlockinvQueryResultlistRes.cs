@@ -1,5 +1,4 @@
 namespace teltero.Models.CustomSelfmarketModel{
-	using teltero.Response;
 
 	public class FactorygoodstlockinvQueryResultlistRes{
     	private string CommodityCode ;

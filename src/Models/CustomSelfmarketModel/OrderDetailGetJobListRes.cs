@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Com.Zalronia.SMP;
 using Newtonsoft.Json;
 
 namespace teltero.Models.CustomSelfmarketModel

@@ -1,4 +1,3 @@
-using Com.Zalronia.SMP;
 using Newtonsoft.Json;
 
 namespace teltero.Models.CustomSelfmarketModel

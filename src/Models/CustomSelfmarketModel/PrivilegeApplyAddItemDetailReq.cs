@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using teltero.Constants;
 
 namespace teltero.Models.CustomSelfmarketModel
 {

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using teltero.Constants;
 
 namespace teltero.Models.CustomSelfmarketModel
 {

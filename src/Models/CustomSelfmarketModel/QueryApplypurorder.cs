@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using teltero.Domain;
 using System.Collections.Generic;
 namespace teltero.Models.CustomSelfmarketModel
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using teltero.Domain;
 namespace teltero.Models.CustomSelfmarketModel
 {
     ///<summary>

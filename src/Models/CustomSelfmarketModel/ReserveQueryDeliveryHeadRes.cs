@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 using teltero.Utils;
-using teltero.Utils.Json;
 using teltero.Models;
 using teltero.Models.CustomSelfmarketModel;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using teltero.Utils;
-using teltero.Utils.Json;
 using teltero.Models;
 using teltero.Models.CustomSelfmarketModel;
 using teltero.Parsers;

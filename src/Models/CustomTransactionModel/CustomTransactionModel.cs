@@ -3,14 +3,10 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Linq;
 
-using teltero.Domain.EntityMap;
-using teltero.Domain;
 
-using teltero.Models.OpenColorMobileSvrReqModel;
 
 using teltero.Parsers;
 
-using teltero.Domain.Core;
 namespace teltero.Models.CustomTransactionModel
 {
 	/// <summary>
