@@ -1,4 +1,5 @@
 using teltero.BizResponse.CustomRetailerResponse;
+using teltero.BizResponse.CustomCustomResponse;
 using teltero.Models.CustomRetailerModel;
 using teltero.Validators;
 using Newtonsoft.Json;

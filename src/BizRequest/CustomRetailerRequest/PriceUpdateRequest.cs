@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using teltero.BizResponse.CustomCustomResponse;
 using teltero.BizResponse.CustomRetailerResponse;
 using teltero.Models.CustomRetailerModel;
 using teltero.Validators;

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailResponse
+{
+	/// <summary>
+	/// EvaluationcountCreateResponse.
+	/// </summary>
+	public class EvaluationcountCreateResponse : AZalroniaResponse
+	{
+	}
+}

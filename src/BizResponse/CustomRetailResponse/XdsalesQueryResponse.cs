@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailResponse
+{
+	/// <summary>
+	/// XdsalesQueryResponse.
+	/// </summary>
+	public class XdsalesQueryResponse : ASelectZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailResponse
+{
+	/// <summary>
+	/// XdsalesdetailQueryResponse.
+	/// </summary>
+	public class XdsalesdetailQueryResponse : ASelectZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// BangrecycleorderCreateResponse.
+	/// </summary>
+	public class BangrecycleorderCreateResponse : AZalroniaResponse
+	{
+	}
+}

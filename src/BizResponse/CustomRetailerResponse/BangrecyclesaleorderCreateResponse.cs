@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// BangrecyclesaleorderCreateResponse.
+	/// </summary>
+	public class BangrecyclesaleorderCreateResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderdeliveredReceiveResponse.
+	/// </summary>
+	public class JsydbtborderdeliveredReceiveResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderdeliveryGetResponse.
+	/// </summary>
+	public class JsydbtborderdeliveryGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderdetailGetResponse.
+	/// </summary>
+	public class JsydbtborderdetailGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderinvoiceQueryResponse.
+	/// </summary>
+	public class JsydbtborderinvoiceQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderpayReceiveResponse.
+	/// </summary>
+	public class JsydbtborderpayReceiveResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtborderrefundedReceiveResponse.
+	/// </summary>
+	public class JsydbtborderrefundedReceiveResponse : AZalroniaResponse
+	{
+	}
+}

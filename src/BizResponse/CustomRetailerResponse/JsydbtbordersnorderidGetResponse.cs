@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydbtbordersnorderidGetResponse.
+	/// </summary>
+	public class JsydbtbordersnorderidGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtycartsourcingQueryResponse.
+	/// </summary>
+	public class JsydcmmdtycartsourcingQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtycategoryQueryResponse.
+	/// </summary>
+	public class JsydcmmdtycategoryQueryResponse : AZalroniaResponse
+	{
+	}
+}

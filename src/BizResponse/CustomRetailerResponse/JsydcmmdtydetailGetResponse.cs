@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtydetailGetResponse.
+	/// </summary>
+	public class JsydcmmdtydetailGetResponse : AZalroniaResponse
+	{
+	}
+}

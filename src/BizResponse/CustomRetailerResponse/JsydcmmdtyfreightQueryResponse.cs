@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtyfreightQueryResponse.
+	/// </summary>
+	public class JsydcmmdtyfreightQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtyimgsQueryResponse.
+	/// </summary>
+	public class JsydcmmdtyimgsQueryResponse : AZalroniaResponse
+	{
+	}
+}

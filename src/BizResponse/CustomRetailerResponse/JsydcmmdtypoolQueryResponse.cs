@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtypoolQueryResponse.
+	/// </summary>
+	public class JsydcmmdtypoolQueryResponse : AZalroniaResponse
+	{
+	}
+}

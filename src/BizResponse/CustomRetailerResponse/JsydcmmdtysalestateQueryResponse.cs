@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtysalestateQueryResponse.
+	/// </summary>
+	public class JsydcmmdtysalestateQueryResponse : AZalroniaResponse
+	{
+	}
+}

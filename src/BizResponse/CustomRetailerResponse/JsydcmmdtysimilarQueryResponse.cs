@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydcmmdtysimilarQueryResponse.
+	/// </summary>
+	public class JsydcmmdtysimilarQueryResponse : AZalroniaResponse
+	{
+	}
+}

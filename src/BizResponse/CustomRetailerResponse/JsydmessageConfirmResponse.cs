@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydmessageConfirmResponse.
+	/// </summary>
+	public class JsydmessageConfirmResponse : AZalroniaResponse
+	{
+	}
+}

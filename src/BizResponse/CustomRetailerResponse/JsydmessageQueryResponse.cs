@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// JsydmessageQueryResponse.
+	/// </summary>
+	public class JsydmessageQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// LogisticspackinfoQueryResponse.
+	/// </summary>
+	public class LogisticspackinfoQueryResponse : AZalroniaResponse
+	{
+	}
+}

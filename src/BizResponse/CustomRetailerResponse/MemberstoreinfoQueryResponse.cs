@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MemberstoreinfoQueryResponse.
+	/// </summary>
+	public class MemberstoreinfoQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MemberstoreregistrationCreateResponse.
+	/// </summary>
+	public class MemberstoreregistrationCreateResponse : AZalroniaResponse
+	{
+	}
+}

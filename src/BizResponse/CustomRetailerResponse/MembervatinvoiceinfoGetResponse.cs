@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MembervatinvoiceinfoGetResponse.
+	/// </summary>
+	public class MembervatinvoiceinfoGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MembervatinvoiceregisterCreateResponse.
+	/// </summary>
+	public class MembervatinvoiceregisterCreateResponse : AZalroniaResponse
+	{
+	}
+}

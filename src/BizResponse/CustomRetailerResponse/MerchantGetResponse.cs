@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MerchantGetResponse.
+	/// </summary>
+	public class MerchantGetResponse : AZalroniaResponse
+	{
+	}
+}

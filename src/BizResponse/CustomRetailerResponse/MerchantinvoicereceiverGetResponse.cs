@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MerchantinvoicereceiverGetResponse.
+	/// </summary>
+	public class MerchantinvoicereceiverGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// MessageConfirmResponse.
+	/// </summary>
+	public class MessageConfirmResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// OrderlogisticsQueryResponse.
+	/// </summary>
+	public class OrderlogisticsQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// OrderpaymentConfirmResponse.
+	/// </summary>
+	public class OrderpaymentConfirmResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// QuerytownlistQueryResponse.
+	/// </summary>
+	public class QuerytownlistQueryResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// RecycleorderstatusUpdateResponse.
+	/// </summary>
+	public class RecycleorderstatusUpdateResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// StorelocationGetResponse.
+	/// </summary>
+	public class StorelocationGetResponse : AZalroniaResponse
+	{
+	}
+}

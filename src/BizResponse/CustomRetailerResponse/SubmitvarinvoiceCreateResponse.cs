@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// SubmitvarinvoiceCreateResponse.
+	/// </summary>
+	public class SubmitvarinvoiceCreateResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// VatinvoiceinfoformaGetResponse.
+	/// </summary>
+	public class VatinvoiceinfoformaGetResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.BizResponse.CustomRetailerResponse
+{
+	/// <summary>
+	/// WarehouseAddResponse.
+	/// </summary>
+	public class WarehouseAddResponse : AZalroniaResponse
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtybasedetaillistQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtybasedetaillistQueryRespListRes
+    {
+    }
+}

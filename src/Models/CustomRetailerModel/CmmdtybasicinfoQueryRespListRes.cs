@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtybasicinfoQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtybasicinfoQueryRespListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtycartsourcingQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtycartsourcingQueryRespListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtycategoryQueryRespBeanRes Data Structure.
+    /// </summary>
+    public class CmmdtycategoryQueryRespBeanRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtydetailsGetCmmdtyParameterListRes Data Structure.
+    /// </summary>
+    public class CmmdtydetailsGetCmmdtyParameterListRes
+    {
+    }
+}

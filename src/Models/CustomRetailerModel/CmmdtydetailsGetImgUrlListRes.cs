@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtydetailsGetImgUrlListRes Data Structure.
+    /// </summary>
+    public class CmmdtydetailsGetImgUrlListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtydistributorGetRespBeanRes Data Structure.
+    /// </summary>
+    public class CmmdtydistributorGetRespBeanRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtydistributorinfoGetRespBeanRes Data Structure.
+    /// </summary>
+    public class CmmdtydistributorinfoGetRespBeanRes
+    {
+    }
+}

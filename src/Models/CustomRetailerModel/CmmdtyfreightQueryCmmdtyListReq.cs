@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtyfreightQueryCmmdtyListReq Data Structure.
+    /// </summary>
+    public class CmmdtyfreightQueryCmmdtyListReq
+    {
+    }
+}

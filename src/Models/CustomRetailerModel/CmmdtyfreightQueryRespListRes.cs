@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtyfreightQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtyfreightQueryRespListRes
+    {
+    }
+}

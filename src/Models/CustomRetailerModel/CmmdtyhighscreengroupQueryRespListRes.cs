@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtyhighscreengroupQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtyhighscreengroupQueryRespListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtyinstallQueryCmmdtyListReq Data Structure.
+    /// </summary>
+    public class CmmdtyinstallQueryCmmdtyListReq
+    {
+    }
+}

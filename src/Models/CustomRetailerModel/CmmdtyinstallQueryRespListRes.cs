@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtyinstallQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtyinstallQueryRespListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtylimitednumQueryCmmdtyListReq Data Structure.
+    /// </summary>
+    public class CmmdtylimitednumQueryCmmdtyListReq
+    {
+    }
+}

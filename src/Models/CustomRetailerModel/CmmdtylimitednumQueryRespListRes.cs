@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtylimitednumQueryRespListRes Data Structure.
+    /// </summary>
+    public class CmmdtylimitednumQueryRespListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtylogisticstimeQueryCmmdtyListReq Data Structure.
+    /// </summary>
+    public class CmmdtylogisticstimeQueryCmmdtyListReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// CmmdtylogisticstimeQueryInstallationDatesRes Data Structure.
+    /// </summary>
+    public class CmmdtylogisticstimeQueryInstallationDatesRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// PriceUpdateCmmdtyListReq Data Structure.
+    /// </summary>
+    public class PriceUpdateCmmdtyListReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomRetailerModel
+{
+    /// <summary>
+    /// QueryBusinessorder Data Structure.
+    /// </summary>
+    public class QueryBusinessorder
+    {
+    }
+}
