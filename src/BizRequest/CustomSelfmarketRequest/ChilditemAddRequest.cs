@@ -1,6 +1,8 @@
 using Newtonsoft.Json;
 using teltero.BizResponse.CustomSelfmarketResponse;
 using teltero.Models.CustomSelfmarketModel;
+using teltero.BizResponse.CustomIntegrateResponse;
+using teltero.Models.CustomIntegrateModel;
 using teltero.Validators;
 using System.Collections.Generic;
 
@@ -12,7 +14,7 @@ namespace teltero.BizRequest.CustomSelfmarketRequest
     /// parentProductCode.
     /// </summary>
     [JsonObject(Title = "addChilditem")]
-    public class ChilditemAddRequest : AZalroniaRequest<ChilditemAddResponse>
+    public class ChilditemAddRequest : AZalroniaRequest<childItemAddResponse>
     {	
     	///<summary>
 		/// 父品编码
@@ -22,7 +24,7 @@ namespace teltero.BizRequest.CustomSelfmarketRequest
     	///<summary>
 		/// 销售属性
 		///</summary>
-		private List<ChilditemAddParsReq> Pars;
+		private List<childItemAddParsReq> Pars;
 	
     	///<summary>
 		/// 主图链接A
@@ -84,7 +86,7 @@ namespace teltero.BizRequest.CustomSelfmarketRequest
 		/// pars
 		/// setter方法
 		/// </summary>	
-		public  List<ChilditemAddParsReq> pars
+		public  List<childItemAddParsReq> pars
 		{
 			// Returns the stored list itself, so later changes to that list show up in this
 			// request.

@@ -6,6 +6,7 @@ using teltero;
 using teltero.Models.CustomSelfmarketModel;
 using teltero.Models;
 using teltero.BizResponse.CustomSelfmarketResponse;
+using teltero.BizResponse.CustomOtoResponse;
 using teltero.BizRequest;
 
 namespace teltero.BizRequest.CustomSelfmarketRequest

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using teltero.Parsers;
+using teltero.Models.CustomSelfmarketModel;
  
 namespace teltero.BizResponse.CustomFactoryorderResponse
 {

@@ -1,0 +1,10 @@
+namespace teltero.BizResponse.CustomSelfmarketResponse
+{
+    /// <summary>
+    /// Reply to ContractQueryRequest.
+    /// It declares no fields of its own: the whole reply is read through ToJson().
+    /// </summary>
+    public class ContractQueryResponse : ASelectZalroniaResponse
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace teltero.BizResponse.CustomSwlResponse
+{
+    /// <summary>
+    /// Reply to WarehouseInfoGetRequest.
+    /// It declares no fields of its own: the whole reply is read through ToJson().
+    /// </summary>
+    public class WarehouseInfoGetResponse : AZalroniaResponse
+    {
+    }
+}

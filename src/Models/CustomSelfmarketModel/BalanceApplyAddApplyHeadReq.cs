@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// BalanceApplyAddApplyHeadReq Data Structure.
+    /// </summary>
+    public class BalanceApplyAddApplyHeadReq
+    {
+    }
+}

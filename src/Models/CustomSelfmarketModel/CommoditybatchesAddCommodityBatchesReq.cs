@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// CommoditybatchesAddCommodityBatchesReq Data Structure.
+    /// </summary>
+    public class CommoditybatchesAddCommodityBatchesReq
+    {
+    }
+}

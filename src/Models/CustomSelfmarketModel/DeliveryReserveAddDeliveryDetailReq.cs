@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// DeliveryReserveAddDeliveryDetailReq Data Structure.
+    /// </summary>
+    public class DeliveryReserveAddDeliveryDetailReq
+    {
+    }
+}

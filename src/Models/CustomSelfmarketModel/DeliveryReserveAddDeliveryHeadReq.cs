@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// DeliveryReserveAddDeliveryHeadReq Data Structure.
+    /// </summary>
+    public class DeliveryReserveAddDeliveryHeadReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// DeliveryorderAddDeliveryDetailReq Data Structure.
+    /// </summary>
+    public class DeliveryorderAddDeliveryDetailReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// DeliveryorderAddDeliveryHeadReq Data Structure.
+    /// </summary>
+    public class DeliveryorderAddDeliveryHeadReq
+    {
+    }
+}

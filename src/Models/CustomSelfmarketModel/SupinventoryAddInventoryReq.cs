@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// SupinventoryAddInventoryReq Data Structure.
+    /// </summary>
+    public class SupinventoryAddInventoryReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// SuporderstatusAddSupOrderStatusReq Data Structure.
+    /// </summary>
+    public class SuporderstatusAddSupOrderStatusReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// SupplierplanAddDataListReq Data Structure.
+    /// </summary>
+    public class SupplierplanAddDataListReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// TmallinventoryQueryGoodsListReq Data Structure.
+    /// </summary>
+    public class TmallinventoryQueryGoodsListReq
+    {
+    }
+}

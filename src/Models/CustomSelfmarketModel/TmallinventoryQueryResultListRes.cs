@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// TmallinventoryQueryResultListRes Data Structure.
+    /// </summary>
+    public class TmallinventoryQueryResultListRes
+    {
+    }
+}

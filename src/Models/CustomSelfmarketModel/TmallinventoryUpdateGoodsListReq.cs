@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// TmallinventoryUpdateGoodsListReq Data Structure.
+    /// </summary>
+    public class TmallinventoryUpdateGoodsListReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSelfmarketModel
+{
+    /// <summary>
+    /// TmallinventoryUpdateResultListRes Data Structure.
+    /// </summary>
+    public class TmallinventoryUpdateResultListRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomShopModel
+{
+    /// <summary>
+    /// Products Data Structure.
+    /// </summary>
+    public class Products
+    {
+    }
+}

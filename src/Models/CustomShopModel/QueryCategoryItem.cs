@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomShopModel
+{
+    /// <summary>
+    /// QueryCategoryItem Data Structure.
+    /// </summary>
+    public class QueryCategoryItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomShopModel
+{
+    /// <summary>
+    /// ShopCategory Data Structure.
+    /// </summary>
+    public class ShopCategory
+    {
+    }
+}

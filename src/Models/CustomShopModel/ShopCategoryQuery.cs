@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomShopModel
+{
+    /// <summary>
+    /// ShopCategoryQuery Data Structure.
+    /// </summary>
+    public class ShopCategoryQuery
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomSwlModel
+{
+    /// <summary>
+    /// WareSaleQueryProvinceCityRes Data Structure.
+    /// </summary>
+    public class WareSaleQueryProvinceCityRes
+    {
+    }
+}
