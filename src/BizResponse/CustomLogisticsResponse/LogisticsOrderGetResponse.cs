@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using teltero.Models.CustomLogisticsModel;
+using teltero.Models.CustomCustomModel;
 using Newtonsoft.Json;
 using teltero.Parsers;
 

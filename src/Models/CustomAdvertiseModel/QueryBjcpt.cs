@@ -1,0 +1,10 @@
+namespace teltero.Models.CustomAdvertiseModel
+{
+    /// <summary>
+    /// One entry of queryBjcpt in its query reply. No file reads its fields; the whole reply stays
+    /// readable through the response's ToJson().
+    /// </summary>
+    public class QueryBjcpt
+    {
+    }
+}

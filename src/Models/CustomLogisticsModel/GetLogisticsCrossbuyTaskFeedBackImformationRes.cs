@@ -1,0 +1,10 @@
+namespace teltero.Models.CustomLogisticsModel
+{
+    /// <summary>
+    /// The feedBackImformation of the cross-buy task get reply. No file reads its fields; the whole
+    /// reply stays readable through the response's ToJson().
+    /// </summary>
+    public class GetLogisticsCrossbuyTaskFeedBackImformationRes
+    {
+    }
+}
