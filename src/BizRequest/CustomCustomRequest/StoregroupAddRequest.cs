@@ -5,6 +5,7 @@ namespace teltero.BizRequest.CustomCustomRequest
     using teltero;
     using teltero.Validators;
     using teltero.BizResponse.CustomCustomResponse;
+    using teltero.BizResponse.CustomOtoResponse;
 
 
     /// <summary>

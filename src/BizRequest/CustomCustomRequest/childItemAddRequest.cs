@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 //以下属性请根据SDK自动生成，不要修改
 
 using teltero.Models.CustomCustomModel;
+using teltero.Models.CustomIntegrateModel;
 using teltero.Validators;
 using teltero.BizResponse.CustomCustomResponse;
 

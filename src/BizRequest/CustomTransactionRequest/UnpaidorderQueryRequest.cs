@@ -1,4 +1,5 @@
 using teltero.BizResponse.CustomTransactionResponse;
+using teltero.BizResponse.CustomCustomResponse;
 using teltero.Validators;
 using Newtonsoft.Json;
 
@@ -9,7 +10,7 @@ namespace teltero.BizRequest.CustomTransactionRequest
 	/// AZalroniaRequest.
 	/// </summary>
 	[JsonObject(Title= "unpaidOrder")]
-	public class UnpaidorderQueryRequest: ASelectZalroniaRequest<UnpaidorderQueryResponse>
+	public class UnpaidorderQueryRequest: ASelectZalroniaRequest<unpaidOrderQueryResponse>
 	{
         /// <summary>
         /// 订单创建起日期时间例如：2016-01-01 10:30:00

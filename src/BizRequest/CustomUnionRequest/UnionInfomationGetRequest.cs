@@ -1,4 +1,5 @@
 using teltero.Validators;
+using teltero.BizResponse.CustomNetallianceResponse;
 using Newtonsoft.Json;
 
 namespace teltero.BizRequest.CustomUnionRequest

@@ -2,6 +2,7 @@ using teltero.Models.CustomUnionModel;
 
 using teltero.Models;
 using teltero.Validators;
+using teltero.BizResponse.CustomNetallianceResponse;
 using Newtonsoft.Json;
 
 namespace teltero.BizRequest.CustomUnionRequest

@@ -31,7 +31,7 @@ namespace teltero.BizResponse.CustomCustomResponse
 		private string CategoryName;
 
 		//Sku 集体清单
-		private List<teltero.Models.CustomCustomModel.ItemDetailQueryChildItemRes> ChildItem;
+		private List<teltero.Models.CustomRalvolioModel.itemDetailQueryChildItemRes> ChildItem;
 
 		//商品标题
 		private string CmTitle;
@@ -58,16 +58,16 @@ namespace teltero.BizResponse.CustomCustomResponse
 		private string MobileDetail;
 
 		//移动端商品详情
-		private List<teltero.Models.CustomCustomModel.ItemDetailQueryMobileNewDetailRes> MobileNewDetail;
+		private List<teltero.Models.CustomIntegrateModel.ItemdetailQueryMobileNewDetailRes> MobileNewDetail;
 
 		//图片视频上传完成后生产的的播放地址
 		private string MpfourUrl;
 
 		//产品属性
-		private List<teltero.Models.CustomCustomModel.ItemDetailQueryPackingListRes> PackingList;
+		private List<teltero.Models.CustomSelfmarketModel.ItemdetailQueryPackingListRes> PackingList;
 
 		//SKU 参数图片
-		private List<teltero.Models.CustomCustomModel.ItemDetailQueryParsRes> Pars;
+		private List<teltero.Models.CustomRalvolioModel.itemDetailQueryParsRes> Pars;
 
 		//销售价
 		private string Price;
@@ -158,7 +158,7 @@ namespace teltero.BizResponse.CustomCustomResponse
 		}
 		//Sku 集体清单
 		[JsonConverter(typeof(JNListConverter))]
-		public List<teltero.Models.CustomCustomModel.ItemDetailQueryChildItemRes> childItem
+		public List<teltero.Models.CustomRalvolioModel.itemDetailQueryChildItemRes> childItem
 		{
 			// The four list properties go through JNListConverter; the getters return the stored
 			// lists themselves, so edits by a caller change this response.
@@ -223,7 +223,7 @@ namespace teltero.BizResponse.CustomCustomResponse
 		///移动端商品详情
 		///</summary>
 		[JsonConverter(typeof(JNListConverter))]
-		public List<teltero.Models.CustomCustomModel.ItemDetailQueryMobileNewDetailRes> mobileNewDetail
+		public List<teltero.Models.CustomIntegrateModel.ItemdetailQueryMobileNewDetailRes> mobileNewDetail
 		{
 			get{ return this.MobileNewDetail; }
 			set{ this.MobileNewDetail = value; }
@@ -240,14 +240,14 @@ namespace teltero.BizResponse.CustomCustomResponse
 		///产品属性
 		///</summary>
 		[JsonConverter(typeof(JNListConverter))]
-		public List<teltero.Models.CustomCustomModel.ItemDetailQueryPackingListRes> packingList
+		public List<teltero.Models.CustomSelfmarketModel.ItemdetailQueryPackingListRes> packingList
 		{
 			get{ return this.PackingList; }
 			set{ this.PackingList = value; }
 		}
 		//SKU 参数图片
 		[JsonConverter(typeof(JNListConverter))]
-		public List<teltero.Models.CustomCustomModel.ItemDetailQueryParsRes> pars
+		public List<teltero.Models.CustomRalvolioModel.itemDetailQueryParsRes> pars
 		{
 			get{ return this.Pars; }
 			set{ this.Pars = value; }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using teltero.Models.CustomCustomModel;
+using teltero.Models.CustomTransactionModel;
 using Newtonsoft.Json;
 using teltero.Parsers;
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using teltero.Models.CustomCustomModel;
+using teltero.Models.CustomInventoryModel;
 using Newtonsoft.Json;
 using teltero.Models;
 using teltero.Parsers;
@@ -15,14 +16,14 @@ namespace teltero.BizResponse.CustomCustomResponse
         /// <summary>
         /// 实体集
         /// </summary>
-        private List<Invaddress> Invaddress;
+        private List<InvAddress> Invaddress;
 
         /// <summary>
         /// 实体集
         /// </summary>
 
         [JsonConverter(typeof(JNListConverter))]
-        public System.Collections.Generic.List<Invaddress> invaddress
+        public System.Collections.Generic.List<InvAddress> invaddress
         {
             // Filled through JNListConverter. If the invaddress key is absent the list stays null
             // rather than empty.

@@ -10,13 +10,13 @@ namespace teltero.BizResponse.CustomCustomResponse
 	public class itemSaleQueryResponse : ASelectZalroniaResponse
     {
 		//返回参数说明:在架商品信息
-		private List<teltero.Models.CustomCustomModel.ItemSale> ItemSale;
+		private List<teltero.Models.CustomIntegrateModel.ItemSale> ItemSale;
 
 		///<summary>
 		///在架商品信息
 		///</summary>
 		[JsonConverter(typeof(JNListConverter))]
-		public List<teltero.Models.CustomCustomModel.ItemSale> itemSale
+		public List<teltero.Models.CustomIntegrateModel.ItemSale> itemSale
 		{
 			// Unlike most replies here, this class derives from ASelectZalroniaResponse; the list
 			// is read through JNListConverter.

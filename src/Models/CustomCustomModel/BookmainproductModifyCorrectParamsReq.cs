@@ -1,0 +1,10 @@
+namespace teltero.Models.CustomCustomModel
+{
+    /// <summary>
+    /// BookmainproductModifyCorrectParamsReq Data Structure. It has no field yet, so each entry is
+    /// sent as an empty object.
+    /// </summary>
+    public class BookmainproductModifyCorrectParamsReq
+    {
+    }
+}

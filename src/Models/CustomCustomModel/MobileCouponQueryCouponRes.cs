@@ -1,0 +1,10 @@
+namespace teltero.Models.CustomCustomModel
+{
+    /// <summary>
+    /// MobileCouponQueryCouponRes Data Structure. No field is mapped here; read the whole reply
+    /// through the response's ToJson().
+    /// </summary>
+    public class MobileCouponQueryCouponRes
+    {
+    }
+}

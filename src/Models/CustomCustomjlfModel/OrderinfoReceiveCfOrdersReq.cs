@@ -1,0 +1,10 @@
+namespace teltero.Models.CustomCustomjlfModel
+{
+    /// <summary>
+    /// OrderinfoReceiveCfOrdersReq Data Structure. It has no field yet, so each entry is sent as an
+    /// empty object.
+    /// </summary>
+    public class OrderinfoReceiveCfOrdersReq
+    {
+    }
+}
