@@ -5,6 +5,7 @@ using Newtonsoft.Json.Converters;
 using teltero.Models.CustomInventoryModel;
 using teltero.BizResponse.CustomInventoryResponse;
 using teltero.Validators;
+using teltero.BizResponse.CustomCustomResponse;
 
 namespace teltero.BizRequest.CustomInventoryRequest
 {
@@ -12,7 +13,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 	///获取发货地址列表
 	///</summary>
 	[Newtonsoft.Json.JsonObject(Title = "invaddress")]
-	public class InvaddressQueryRequest : ASelectZalroniaRequest<InvaddressQueryResponse>
+	public class InvaddressQueryRequest : ASelectZalroniaRequest<invaddressQueryResponse>
 	{
 		/// <summary>
 		/// Declares no fields of its own. Only the method string and the base class set it apart

@@ -5,6 +5,7 @@ using Newtonsoft.Json.Converters;
 using teltero.Models.CustomInventoryModel;
 using teltero.BizResponse.CustomInventoryResponse;
 using teltero.Validators;
+using teltero.BizResponse.CustomOtoResponse;
 
 namespace teltero.BizRequest.CustomInventoryRequest
 {

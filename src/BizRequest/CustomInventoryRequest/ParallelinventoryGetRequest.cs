@@ -5,6 +5,7 @@ using Newtonsoft.Json.Converters;
 using teltero.Models.CustomInventoryModel;
 using teltero.BizResponse.CustomInventoryResponse;
 using teltero.Validators;
+using teltero.BizResponse.CustomCustomResponse;
 
 namespace teltero.BizRequest.CustomInventoryRequest
 {
@@ -12,7 +13,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 	///查询子仓库存
 	///</summary>
 	[Newtonsoft.Json.JsonObject(Title = "parallelInventory")]
-	public class ParallelinventoryGetRequest : AZalroniaRequest<ParallelinventoryGetResponse>
+	public class ParallelinventoryGetRequest : AZalroniaRequest<parallelInventoryGetResponse>
 	{
 		/**
 		 * 商品编码

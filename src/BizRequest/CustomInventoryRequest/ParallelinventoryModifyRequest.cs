@@ -5,6 +5,7 @@ using Newtonsoft.Json.Converters;
 using teltero.Models.CustomInventoryModel;
 using teltero.BizResponse.CustomInventoryResponse;
 using teltero.Validators;
+using teltero.BizResponse.CustomCustomResponse;
 
 namespace teltero.BizRequest.CustomInventoryRequest
 {
@@ -12,7 +13,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 	///修改子仓库存
 	///</summary>
 	[Newtonsoft.Json.JsonObject(Title = "parallelInventory")]
-	public class ParallelinventoryModifyRequest : AZalroniaRequest<ParallelinventoryModifyResponse>
+	public class ParallelinventoryModifyRequest : AZalroniaRequest<parallelInventoryModifyResponse>
 	{
 		/**
 		 * 库存(10)

@@ -6,6 +6,7 @@ using Newtonsoft.Json.Converters;
 using teltero.Models.CustomItemModel;
 using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
+using teltero.Models.CustomIntegrateModel;
 
 namespace teltero.BizRequest.CustomItemRequest
 {

@@ -4,6 +4,7 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
 using teltero.Models.CustomItemModel;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomCustomResponse;
 
 namespace teltero.BizRequest.CustomItemRequest
 {

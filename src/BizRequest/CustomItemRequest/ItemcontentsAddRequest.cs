@@ -5,6 +5,8 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
 using teltero.Models.CustomItemModel;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomIntegrateResponse;
+using teltero.Models.CustomIntegrateModel;
 
 namespace teltero.BizRequest.CustomItemRequest
 {
@@ -15,7 +17,7 @@ namespace teltero.BizRequest.CustomItemRequest
     /// server.
     /// </summary>
     [JsonObject(Title = "itemContents")]
-    public class ItemcontentsAddRequest : AZalroniaRequest<ItemcontentsAddResponse>
+    public class ItemcontentsAddRequest : AZalroniaRequest<itemContentsAddResponse>
     {
         /// <summary>
         /// Every scalar, including prices and quantities, is held as a string and goes out exactly

@@ -5,6 +5,8 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
 using teltero.Models.CustomItemModel;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomIntegrateResponse;
+using teltero.Models.CustomIntegrateModel;
 
 namespace teltero.BizRequest.CustomItemRequest
 {
@@ -14,7 +16,7 @@ namespace teltero.BizRequest.CustomItemRequest
     /// highlight fields.
     /// </summary>
     [JsonObject(Title = "itemContents")]
-    public class ItemcontentsModifyRequest : AZalroniaRequest<ItemcontentsModifyResponse>
+    public class ItemcontentsModifyRequest : AZalroniaRequest<itemContentsModifyResponse>
     {
         /// <summary>
         /// Validate requires neither itemCode nor productCode. Both are plain strings sent as set.

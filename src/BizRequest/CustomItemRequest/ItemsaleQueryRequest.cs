@@ -4,6 +4,7 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
 using teltero.Models.CustomItemModel;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomIntegrateResponse;
 
 namespace teltero.BizRequest.CustomItemRequest
 {
@@ -11,7 +12,7 @@ namespace teltero.BizRequest.CustomItemRequest
     /// Sale query on ASelectZalroniaRequest. All seven filters are optional strings.
     /// </summary>
     [JsonObject(Title = "itemSale")]
-    public class ItemsaleQueryRequest : ASelectZalroniaRequest<ItemsaleQueryResponse>
+    public class ItemsaleQueryRequest : ASelectZalroniaRequest<itemSaleQueryResponse>
     {
         private String CategoryCode;
 

@@ -5,6 +5,7 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.Validators;
 using teltero.Models.CustomItemModel;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomSelfmarketResponse;
 
 namespace teltero.BizRequest.CustomItemRequest
 {

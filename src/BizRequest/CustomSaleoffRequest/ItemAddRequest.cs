@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using teltero.BizResponse.CustomSaleoffResponse;
 using teltero.Models.CustomSaleoffModel;
 using teltero.Validators;
+using teltero.BizResponse.CustomIntegrateResponse;
 
 namespace teltero.BizRequest.CustomSaleoffRequest
 {

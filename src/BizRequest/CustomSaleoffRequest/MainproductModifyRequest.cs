@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using teltero.BizResponse.CustomSaleoffResponse;
 using teltero.Models.CustomSaleoffModel;
 using teltero.Validators;
+using teltero.BizResponse.CustomSelfmarketResponse;
 
 namespace teltero.BizRequest.CustomSaleoffRequest
 {

@@ -1,6 +1,7 @@
 using teltero.BizResponse.CustomSaleoffResponse;
 using Newtonsoft.Json;
 using teltero.Validators;
+using teltero.BizResponse.CustomIntegrateResponse;
 
 namespace teltero.BizRequest.CustomSaleoffRequest
 {

@@ -1,5 +1,6 @@
 using teltero.BizResponse.CustomSaleoffResponse;
 using Newtonsoft.Json;
+using teltero.BizResponse.CustomIntegrateResponse;
 
 namespace teltero.BizRequest.CustomSaleoffRequest
 {

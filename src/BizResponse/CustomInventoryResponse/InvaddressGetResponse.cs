@@ -10,7 +10,7 @@ namespace teltero.BizResponse.CustomInventoryResponse
 	/// <summary>
     /// InvaddressGetResponse.
     /// </summary>
-	public class InvaddressGetResponse : AZalroniaResponse
+	public class InvaddressGetResponse : ASelectZalroniaResponse
 	{
 		private List<InvAddress> Invaddress;
 

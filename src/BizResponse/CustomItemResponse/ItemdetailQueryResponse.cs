@@ -4,6 +4,7 @@ using Newtonsoft.Json.Bson;
 using teltero.BizResponse;
 using teltero.Parsers;
 using teltero.Models.CustomItemModel;
+using teltero.Models.CustomIntegrateModel;
 namespace teltero.BizResponse.CustomItemResponse
 {
     /// <summary>

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomCustexpandModel
+{
+    /// <summary>
+    /// PointlockCancelRequest's accountStruct.
+    /// </summary>
+    public class PointlockCancelAccountStructReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomCustexpandModel
+{
+    /// <summary>
+    /// PointlockCreateRequest's accountStruct.
+    /// </summary>
+    public class PointlockCreateAccountStructReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomCustexpandModel
+{
+    /// <summary>
+    /// PointsubtractConfirmRequest's accountStruct.
+    /// </summary>
+    public class PointsubtractConfirmAccountStructReq
+    {
+    }
+}

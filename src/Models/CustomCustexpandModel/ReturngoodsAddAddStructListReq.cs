@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomCustexpandModel
+{
+    /// <summary>
+    /// Entry of ReturngoodsAddRequest's addStructList.
+    /// </summary>
+    public class ReturngoodsAddAddStructListReq
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomItemModel
+{
+    /// <summary>
+    /// Entry of ProductGetResponse's childProductGets list.
+    /// </summary>
+    public class ChildProductGet
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace teltero.Models.CustomItemModel
+{
+    /// <summary>
+    /// Entry of ItemcontentsAddRequest's childItem list.
+    /// </summary>
+    public class ItemcontentsAddChildItem
+    {
+    }
+}
