@@ -25,6 +25,10 @@ namespace teltero.BizRequest
             // 按照协议组拼表单数据
             foreach (KeyValuePair<string, object> param in postPars)
             {
+                if (postData.Length > 0)
+                {
+                    postData.Write(AMultiPartZalroniaRequest<T>.encoding.GetBytes("\r\n"), 0, AMultiPartZalroniaRequest<T>.encoding.GetByteCount("\r\n"));
+                }
                 // Byte arrays become file parts with a fixed filename and octet-stream type. Every
                 // other value is written through string.Format, so a null value becomes empty
                 // text.
