@@ -51,15 +51,13 @@ namespace teltero.BizRequest.CustomCustomRequest
         }
 
         /// <summary>
-        /// Credentials, signature and timestamp are all checked under "custom.querysignaturewhite"
-        /// before sending.
+        /// Credentials and timestamp are checked under "custom.querysignaturewhite" before sending.
+        /// signature is optional: left unset, the whole list is queried.
         /// </summary>
         public override void Validate()
         {
                     ApiValidator.checkIsNull("custom.querysignaturewhite", "accessKeyId", this.accessKeyId);
                     ApiValidator.checkIsNull("custom.querysignaturewhite", "accessSign", this.accessSign);
-                    // signature is passed to the same check as the other fields.
-                    ApiValidator.checkIsNull("custom.querysignaturewhite", "signature", this.signature);
                     ApiValidator.checkIsNull("custom.querysignaturewhite", "timeStamp", this.timeStamp);
         }
 
