@@ -91,6 +91,7 @@ namespace teltero.BizRequest.CustomSaleoffRequest
             ApiValidator.checkIsNull("saleoff.additem", "sellPoint", sellPoint);
             ApiValidator.checkIsNull("saleoff.additem", "supplierImg1Url", supplierImg1Url);
             ApiValidator.checkIsNull("saleoff.additem", "supplierImg2Url", supplierImg2Url);
+            ApiValidator.checkIsNull("saleoff.additem", "supplierImg3Url", supplierImg3Url);
             ApiValidator.checkIsNull("saleoff.additem", "supplierImg4Url", supplierImg4Url);
             ApiValidator.checkIsNull("saleoff.additem", "supplierImg5Url", supplierImg5Url);
         }
