@@ -122,6 +122,7 @@ namespace teltero.WebSocket.Messages
             catch (Exception e)
             {
                 SNLogger.LogError("get pushclient error：" + e.Message, e);
+                throw;
             }
             client.OnMessage += (object sender, MessageListenerEvent e) =>
             {
@@ -139,6 +140,7 @@ namespace teltero.WebSocket.Messages
             catch (Exception e)
             {
                 SNLogger.LogError("get pushclient error：" + e.Message, e);
+                throw;
             }
             client.OnMessage += (object sender, MessageListenerEvent e) =>
             {
