@@ -55,12 +55,10 @@ namespace teltero.BizRequest.CustomNetallianceRequest
         }
 
         /// <summary>
-        /// verifyStatus is required even though its own comment says it can be left out to get
-        /// every status; a null value fails here first.
+        /// verifyStatus is optional: left unset, every status is queried.
         /// </summary>
         public override void Validate()
         {
-            ApiValidator.checkIsNull("netalliance.queryinvestquery","verifyStatus",this.verifyStatus);
             
         }
         

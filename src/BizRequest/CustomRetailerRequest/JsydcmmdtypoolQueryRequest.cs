@@ -33,9 +33,9 @@ namespace teltero.BizRequest.CustomRetailerRequest
         }
         public override void Validate()
         {
-                 // All three fields are required. Page number and page size are strings and are
-                 // only checked for presence, so a value such as "0" or "-1" is not rejected here.
-                 ApiValidator.checkIsNull("retailer.queryjsydcmmdtypool","appId",this.appId);
+                 // appId is optional: left unset, every product is queried. Page number and page size
+                 // are strings and are only checked for presence, so a value such as "0" or "-1" is
+                 // not rejected here.
                  ApiValidator.checkIsNull("retailer.queryjsydcmmdtypool","pnumber",this.pnumber);
                  ApiValidator.checkIsNull("retailer.queryjsydcmmdtypool","psize",this.psize);
         }
