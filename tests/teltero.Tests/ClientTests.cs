@@ -73,6 +73,20 @@ namespace teltero.Tests
         }
 
         [Fact]
+        public void OptionalFilterLeftUnsetIsSent()
+        {
+            SignaturewhiteQueryRequest request = new SignaturewhiteQueryRequest();
+            request.accessKeyId = "key-1";
+            request.accessSign = "sign-1";
+            request.timeStamp = "2026-12-13 10:00:00";
+
+            SignaturewhiteQueryResponse response = client.Execute(request);
+
+            Assert.Null(response.respError);
+            Assert.Equal(1, gateway.requestCount);
+        }
+
+        [Fact]
         public void WrongSecretGetsThePlatformsError()
         {
             ShopinfoQueryRequest request = new ShopinfoQueryRequest();
@@ -131,6 +145,28 @@ namespace teltero.Tests
 
             Assert.Null(response.respError);
             Assert.Equal(1234, (int)JObject.Parse(response.ToJson()).SelectToken("sn_responseContent.sn_body.addNPic.picContent"));
+        }
+
+        private class TwoPartRequest : NPicAddRequest
+        {
+            public override ZalroniaDictionary<string, object> GetPostPars()
+            {
+                ZalroniaDictionary<string, object> pars = base.GetPostPars();
+                pars.Add("remark", "front");
+                return pars;
+            }
+        }
+
+        [Fact]
+        public void MultiPartRequestPostsEachPartApart()
+        {
+            TwoPartRequest request = new TwoPartRequest();
+            request.SetPicFileData(new byte[1234]);
+
+            JObject sent = (JObject)JObject.Parse(client.Execute(request).ToJson()).SelectToken("sn_responseContent.sn_body.addNPic");
+
+            Assert.Equal(1234, (int)sent["picContent"]);
+            Assert.Equal("front", (string)sent["remark"]);
         }
 
         [Fact]

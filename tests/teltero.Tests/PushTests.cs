@@ -106,5 +106,11 @@ namespace teltero.Tests
             IOException e = Assert.Throws<IOException>(() => client.Connect());
             Assert.Contains("401", e.Message);
         }
+
+        [Fact]
+        public void BadUriFailsWithItsOwnError()
+        {
+            Assert.Throws<UriFormatException>(() => new MessagePushClient("not a uri", "testAppKey", "testAppSecret", "orders"));
+        }
     }
 }
