@@ -36,7 +36,7 @@ namespace teltero.Utils
                 httpWebRequest = GetHttpWebRequest(snHeadersDic, serverUrl);
                 httpWebRequest.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
 
-                using (GZipStream gzipStream = new GZipStream((Stream)(httpWebRequest.GetRequestStream()), CompressionMode.Compress))
+                using (GZipStream gzipStream = new GZipStream(httpWebRequest.GetRequestStream(), CompressionMode.Compress))
                 {
                     byte[] bs = System.Text.Encoding.UTF8.GetBytes(reqParams);
                     gzipStream.Write(bs, 0, bs.Length);
@@ -44,7 +44,7 @@ namespace teltero.Utils
                 }
 
                 httpWebResponse = (HttpWebResponse)(httpWebRequest.GetResponse());
-                using (GZipStream gzipStream = new GZipStream((Stream)httpWebResponse.GetResponseStream(), CompressionMode.Decompress))
+                using (GZipStream gzipStream = new GZipStream(httpWebResponse.GetResponseStream(), CompressionMode.Decompress))
                 {
                     StreamReader sr = new StreamReader(gzipStream, System.Text.Encoding.UTF8);
                     result = sr.ReadToEnd();
@@ -166,10 +166,9 @@ namespace teltero.Utils
         {
             if (serverUrl.Contains(HTTPS))
             {
-                ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptAllCertifications);
+                ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptValidCertifications);
             }
-            HttpWebRequest httpWebRequest = null;
-            httpWebRequest = (HttpWebRequest)(WebRequest.Create(serverUrl));
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(serverUrl);
             httpWebRequest.Method = "POST";
             httpWebRequest.ContentType = "text/html;charset=utf-8";
 
@@ -184,7 +183,7 @@ namespace teltero.Utils
             return httpWebRequest;
         }
 
-        private static bool AcceptAllCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        private static bool AcceptValidCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
             return sslPolicyErrors == SslPolicyErrors.None;
         }
