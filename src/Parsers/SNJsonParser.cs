@@ -125,7 +125,7 @@ namespace teltero.Parsers
         public static int JTokenCount(JToken jToken)
         {
             int count = 0;
-            if (jToken != null && jToken != null)
+            if (jToken != null)
             {
                 foreach (var tmpJToken in jToken)
                 {
@@ -138,7 +138,7 @@ namespace teltero.Parsers
         public static bool CheckIsHasJProTypeInJToken(JToken jToken)
         {
             bool isHasType = false;
-            if (jToken != null && jToken != null)
+            if (jToken != null)
             {
                 foreach (var tmpJToken in jToken)
                 {
