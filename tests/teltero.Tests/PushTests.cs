@@ -11,7 +11,7 @@ using Xunit;
 namespace teltero.Tests
 {
     /// <summary>
-    /// Job 12: MessagePushClient against the push stand-in, started in process on a free port.
+    /// MessagePushClient against the push stand-in, started in process on a free port.
     /// </summary>
     public class PushTests : IDisposable
     {
