@@ -22,11 +22,11 @@ namespace teltero.Parsers
             {
                 byte[] destByte = new byte[stream.Length];
                 int read = 0;
-				int cumLen = 0;
+				int bytesRead = 0;
 				// Stream.Read may return fewer bytes than asked, so keep reading until the buffer
 				// is full or Read returns 0.
-				while (read < destByte.Length && (cumLen = stream.Read(destByte, read, destByte.Length - read)) > 0) {
-					read += cumLen;
+				while (read < destByte.Length && (bytesRead = stream.Read(destByte, read, destByte.Length - read)) > 0) {
+					read += bytesRead;
 				}
                 writer.WriteValue(Convert.ToBase64String(destByte));
             }

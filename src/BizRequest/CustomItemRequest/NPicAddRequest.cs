@@ -26,11 +26,11 @@ namespace teltero.BizRequest.CustomItemRequest
                 // Read may return fewer bytes than asked for, so the loop repeats until the array
                 // is full or Read returns 0. A file that shrinks mid-read leaves trailing zero
                 // bytes.
-                int sp;
+                int bytesRead;
                 //循环读取到字节数组
-                while (length < bytes.Length && (sp = fileStream.Read(bytes, length, bytes.Length - length)) > 0)
+                while (length < bytes.Length && (bytesRead = fileStream.Read(bytes, length, bytes.Length - length)) > 0)
                 {
-                    length += sp;
+                    length += bytesRead;
                 }
                 // Both overloads store the picture under the same key, picContent.
                 picFileData.Add("picContent", bytes);
