@@ -20,7 +20,7 @@ namespace teltero.BizRequest.CustomFinanceRequest
 		/// <summary>
 		/// The JSON key comes from the endTime property, not from this field's name.
 		/// </summary>
-		private string EndTimE;
+		private string EndTime;
 
 		#region IServiceRequest 成员
 		public override String GetAppMethod()
@@ -52,8 +52,8 @@ namespace teltero.BizRequest.CustomFinanceRequest
 		/// </summary>
 		public string endTime
 		{
-			get { return EndTimE; }
-			set { EndTimE = value; }
+			get { return EndTime; }
+			set { EndTime = value; }
 		}	
 
 	}		

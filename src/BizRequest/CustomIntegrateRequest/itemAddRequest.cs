@@ -229,14 +229,13 @@ namespace teltero.BizRequest.CustomIntegrateRequest
 		///售后服务
 		///</summary> 		
 		public string afterSaleServiceDec{
-			set{ AfterSAleServiceDec = value; }
-			get{ return AfterSAleServiceDec; } 
+			set{ AfterSaleServiceDec = value; }
+			get{ return AfterSaleServiceDec; } 
 		}
 		/// <summary>
-		/// The backing field's casing differs from the other requests, but it is private and never
-		/// becomes a key. The key stays afterSaleServiceDec.
+		/// The backing field is private and never becomes a key. The key stays afterSaleServiceDec.
 		/// </summary>
-		private string AfterSAleServiceDec;
+		private string AfterSaleServiceDec;
 			
 		///<summary>
 		///库存数量
@@ -308,13 +307,13 @@ namespace teltero.BizRequest.CustomIntegrateRequest
 		///商品简介
 		///</summary> 		
 		public string introduction{
-			set{ IntroductIon = value; }
-			get{ return IntroductIon; } 
+			set{ Introduction = value; }
+			get{ return Introduction; } 
 		}
 		/// <summary>
 		/// As with afterSaleServiceDec, the private field's spelling does not reach the payload.
 		/// </summary>
-		private string IntroductIon;
+		private string Introduction;
 			
 		///<summary>
 		///价格

@@ -22,7 +22,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 发货地址省
 		 **/
-		private string InvProvInce;
+		private string InvProvince;
 
 		/**
 		 * 发货联系人
@@ -32,7 +32,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 发货地址区
 		 **/
-		private string InvRegIon;
+		private string InvRegion;
 
 		/**
 		 * 发货点名称
@@ -42,7 +42,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 备注
 		 **/
-		private string RemaRk;
+		private string Remark;
 
 		/**
 		 * 发货地址邮编
@@ -57,7 +57,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 发货地址街道
 		 **/
-		private string StreetAddreSS;
+		private string StreetAddress;
 
 		/**
 		 * 发货地址手机
@@ -67,7 +67,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 发货地址市
 		 **/
-		private string InvCIty;
+		private string InvCity;
 
 
 		/// <summary>
@@ -102,8 +102,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invProvince
 		{
-			get { return InvProvInce; }
-			set { InvProvInce = value; }
+			get { return InvProvince; }
+			set { InvProvince = value; }
 		}
 
 		///<summary>
@@ -120,8 +120,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invRegion
 		{
-			get { return InvRegIon; }
-			set { InvRegIon = value; }
+			get { return InvRegion; }
+			set { InvRegion = value; }
 		}
 
 		///<summary>
@@ -138,8 +138,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string remark
 		{
-			get { return RemaRk; }
-			set { RemaRk = value; }
+			get { return Remark; }
+			set { Remark = value; }
 		}
 
 		///<summary>
@@ -165,8 +165,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string streetAddress
 		{
-			get { return StreetAddreSS; }
-			set { StreetAddreSS = value; }
+			get { return StreetAddress; }
+			set { StreetAddress = value; }
 		}
 
 		///<summary>
@@ -183,8 +183,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invCity
 		{
-			get { return InvCIty; }
-			set { InvCIty = value; }
+			get { return InvCity; }
+			set { InvCity = value; }
 		}
 
 	}

@@ -27,12 +27,12 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 子仓地址省
 		 **/
-		private string InvProvInce;
+		private string InvProvince;
 
 		/**
 		 * 子仓地址区
 		 **/
-		private string InvRegIon;
+		private string InvRegion;
 
 		/**
 		 * 子仓点名称
@@ -47,7 +47,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 子仓地址街道
 		 **/
-		private string StreetAddreSS;
+		private string StreetAddress;
 
 		/**
 		 * 子仓地址手机
@@ -57,7 +57,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 子仓地址市
 		 **/
-		private string InvCIty;
+		private string InvCity;
 
 		/**
 		 * 子仓编码
@@ -105,8 +105,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invProvince
 		{
-			get { return InvProvInce; }
-			set { InvProvInce = value; }
+			get { return InvProvince; }
+			set { InvProvince = value; }
 		}
 
 		///<summary>
@@ -114,8 +114,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invRegion
 		{
-			get { return InvRegIon; }
-			set { InvRegIon = value; }
+			get { return InvRegion; }
+			set { InvRegion = value; }
 		}
 
 		///<summary>
@@ -141,8 +141,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string streetAddress
 		{
-			get { return StreetAddreSS; }
-			set { StreetAddreSS = value; }
+			get { return StreetAddress; }
+			set { StreetAddress = value; }
 		}
 
 		///<summary>
@@ -159,8 +159,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public string invCity
 		{
-			get { return InvCIty; }
-			set { InvCIty = value; }
+			get { return InvCity; }
+			set { InvCity = value; }
 		}
 
 		///<summary>

@@ -17,7 +17,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 可上架省
 		 **/
-		private InvProvinces InvProvInces;
+		private InvProvinces InvProvinces;
 
 		/**
 		 * 子仓编码
@@ -27,7 +27,7 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		/**
 		 * 上架城市
 		 **/
-		private InvCitys InvCItys;
+		private InvCitys InvCitys;
 
 
 		public override string GetAppMethod()
@@ -50,8 +50,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		{
 			// invProvinces and invCitys are stored by reference, not copied. Changes made to them
 			// after assignment show in this request.
-			get { return InvProvInces; }
-			set { InvProvInces = value; }
+			get { return InvProvinces; }
+			set { InvProvinces = value; }
 		}
 
 		///<summary>
@@ -68,8 +68,8 @@ namespace teltero.BizRequest.CustomInventoryRequest
 		///</summary>
 		public InvCitys invCitys
 		{
-			get { return InvCItys; }
-			set { InvCItys = value; }
+			get { return InvCitys; }
+			set { InvCitys = value; }
 		}
 
 	}

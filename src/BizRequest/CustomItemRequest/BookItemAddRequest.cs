@@ -19,7 +19,7 @@ namespace teltero.BizRequest.CustomItemRequest
 		/**
 		 * 售后服务说明
 		 **/
-		private string AfterSAleServiceDec;
+		private string AfterSaleServiceDec;
 
 		/**
 		 * 商品数量
@@ -69,7 +69,7 @@ namespace teltero.BizRequest.CustomItemRequest
 		/**
 		 * 可编辑审批标志
 		 **/
-		private string AuditFlAg;
+		private string AuditFlag;
 
 		/**
 		 * 商品图片5链接
@@ -239,10 +239,10 @@ namespace teltero.BizRequest.CustomItemRequest
 		///</summary>
 		public string afterSaleServiceDec
 		{
-			// The backing field is spelled AfterSAleServiceDec. The public name
+			// The backing field is spelled AfterSaleServiceDec. The public name
 			// afterSaleServiceDec matches itemContentsModifyRequest's.
-			get { return AfterSAleServiceDec; }
-			set { AfterSAleServiceDec = value; }
+			get { return AfterSaleServiceDec; }
+			set { AfterSaleServiceDec = value; }
 		}
 
 		///<summary>
@@ -335,8 +335,8 @@ namespace teltero.BizRequest.CustomItemRequest
 		public string auditFlag
 		{
 			// auditFlag is a free string, with no allowed values enforced in this class.
-			get { return AuditFlAg; }
-			set { AuditFlAg = value; }
+			get { return AuditFlag; }
+			set { AuditFlag = value; }
 		}
 
 		///<summary>

@@ -15,7 +15,7 @@ namespace teltero.BizRequest.CustomItemRequest
     [JsonObject(Title = "item")]
     public class ItemQueryRequest : ASelectZalroniaRequest<ItemQueryResponse>
     {
-        private String StatuS;
+        private String Status;
 
         private String BrandCode;
 
@@ -51,8 +51,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string status
         {
-            get { return this.StatuS; }
-            set { this.StatuS = value; }
+            get { return this.Status; }
+            set { this.Status = value; }
         }
 
         ///<summary>

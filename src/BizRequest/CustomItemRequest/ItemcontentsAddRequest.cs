@@ -40,7 +40,7 @@ namespace teltero.BizRequest.CustomItemRequest
         /// </summary>
         private List<ItemcontentsAddChildItem> ChildItem;
 
-        private String IntroductIon;
+        private String Introduction;
 
         /// <summary>
         /// Price, invQty and alertQty exist only on this request; the modify request has no such
@@ -50,7 +50,7 @@ namespace teltero.BizRequest.CustomItemRequest
 
         private String ProductCode;
 
-        private String AfterSAleServiceDec;
+        private String AfterSaleServiceDec;
 
         private String InvQty;
 
@@ -454,8 +454,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string introduction
         {
-            get { return this.IntroductIon; }
-            set { this.IntroductIon = value; }
+            get { return this.Introduction; }
+            set { this.Introduction = value; }
         }
 
         ///<summary>
@@ -481,8 +481,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string afterSaleServiceDec
         {
-            get { return this.AfterSAleServiceDec; }
-            set { this.AfterSAleServiceDec = value; }
+            get { return this.AfterSaleServiceDec; }
+            set { this.AfterSaleServiceDec = value; }
         }
 
         ///<summary>

@@ -29,7 +29,7 @@ namespace teltero.BizRequest.CustomItemRequest
         /// </summary>
         private List<ItemcontentsModifyChildItem> ChildItem;
 
-        private String IntroductIon;
+        private String Introduction;
 
         private String SaleDate;
 
@@ -39,7 +39,7 @@ namespace teltero.BizRequest.CustomItemRequest
 
         private String ProductCode;
 
-        private String AfterSAleServiceDec;
+        private String AfterSaleServiceDec;
 
         private String FreightTemplateId;
 
@@ -253,8 +253,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string introduction
         {
-            get { return this.IntroductIon; }
-            set { this.IntroductIon = value; }
+            get { return this.Introduction; }
+            set { this.Introduction = value; }
         }
 
         ///<summary>
@@ -298,8 +298,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string afterSaleServiceDec
         {
-            get { return this.AfterSAleServiceDec; }
-            set { this.AfterSAleServiceDec = value; }
+            get { return this.AfterSaleServiceDec; }
+            set { this.AfterSaleServiceDec = value; }
         }
 
         ///<summary>

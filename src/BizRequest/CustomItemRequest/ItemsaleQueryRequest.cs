@@ -23,9 +23,9 @@ namespace teltero.BizRequest.CustomItemRequest
         /// checks how they relate, so values such as "500" and "100" go out unchanged whichever way
         /// round they are set.
         /// </summary>
-        private String PriceUPPer;
+        private String PriceUpper;
 
-        private String SaleStatuS;
+        private String SaleStatus;
 
         private String ProductCode;
 
@@ -64,8 +64,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string priceUpper
         {
-            get { return this.PriceUPPer; }
-            set { this.PriceUPPer = value; }
+            get { return this.PriceUpper; }
+            set { this.PriceUpper = value; }
         }
 
         ///<summary>
@@ -73,8 +73,8 @@ namespace teltero.BizRequest.CustomItemRequest
         ///</summary>
         public string saleStatus
         {
-            get { return this.SaleStatuS; }
-            set { this.SaleStatuS = value; }
+            get { return this.SaleStatus; }
+            set { this.SaleStatus = value; }
         }
 
         ///<summary>
