@@ -29,11 +29,7 @@ namespace teltero.BizResponse.CustomItemResponse
         /// </summary>
         private string InvQty;
 
-        /// <summary>
-        /// The field spells "SAle" while the property is afterSaleServiceDec, so rename them
-        /// together.
-        /// </summary>
-        private string AfterSAleServiceDec;
+        private string AfterSaleServiceDec;
 
         private List<ChildItemdetailQuery> ChildItem;
 
@@ -45,7 +41,7 @@ namespace teltero.BizResponse.CustomItemResponse
 
         private string Price;
 
-        private string IntroductIon;
+        private string Introduction;
 
         private List<ProductParam> Pars;
 
@@ -55,11 +51,7 @@ namespace teltero.BizResponse.CustomItemResponse
 
         private string ProductCode;
 
-        /// <summary>
-        /// The capital S at the end keeps this field distinct from the status property in name
-        /// only.
-        /// </summary>
-        private string StatuS;
+        private string Status;
 
         private string CategoryCode;
 
@@ -185,8 +177,8 @@ namespace teltero.BizResponse.CustomItemResponse
 
         public string afterSaleServiceDec
         {
-            get { return AfterSAleServiceDec; }
-            set { AfterSAleServiceDec = value; }
+            get { return AfterSaleServiceDec; }
+            set { AfterSaleServiceDec = value; }
         }
 
         /// <summary>
@@ -228,8 +220,8 @@ namespace teltero.BizResponse.CustomItemResponse
 
         public string introduction
         {
-            get { return IntroductIon; }
-            set { IntroductIon = value; }
+            get { return Introduction; }
+            set { Introduction = value; }
         }
 
         [JsonConverter(typeof(JNListConverter))]
@@ -259,8 +251,8 @@ namespace teltero.BizResponse.CustomItemResponse
 
         public string status
         {
-            get { return StatuS; }
-            set { StatuS = value; }
+            get { return Status; }
+            set { Status = value; }
         }
 
         public string categoryCode

@@ -15,7 +15,7 @@ namespace teltero.BizResponse.CustomItemResponse
         private string BrandCode;
         private string ProductCode;
         private string CategoryCode;
-        private List<ChildProductGet> ChildProduCtGets;
+        private List<ChildProductGet> ChildProductGets;
         private string BrandName;
         private string ProductName;
 
@@ -29,7 +29,7 @@ namespace teltero.BizResponse.CustomItemResponse
         /// iterating.
         /// </summary>
         [JsonConverter(typeof(JNListConverter))]
-        public List<ChildProductGet> childProductGets { get { return this.ChildProduCtGets; } set { this.ChildProduCtGets = value; } }
+        public List<ChildProductGet> childProductGets { get { return this.ChildProductGets; } set { this.ChildProductGets = value; } }
         public string brandName { get { return this.BrandName; } set { this.BrandName = value; } }
         public string productName { get { return this.ProductName; } set { this.ProductName = value; } }
 

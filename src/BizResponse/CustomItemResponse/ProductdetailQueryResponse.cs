@@ -16,7 +16,7 @@ namespace teltero.BizResponse.CustomItemResponse
         private string BrandCode;
         private string CategoryCode;
         private List<ProductParam> Pars;
-        private List<ChildProductdetailQuery> ChildProduCt;
+        private List<ChildProductdetailQuery> ChildProduct;
         private string BrandName;
         private string ProductCode;
 
@@ -33,7 +33,7 @@ namespace teltero.BizResponse.CustomItemResponse
         public List<ProductParam> pars { get { return this.Pars; } set { this.Pars = value; } }
  
         [JsonConverter(typeof(JNListConverter))]
-        public List<ChildProductdetailQuery> childProduct { get { return this.ChildProduCt; } set { this.ChildProduCt = value; } }
+        public List<ChildProductdetailQuery> childProduct { get { return this.ChildProduct; } set { this.ChildProduct = value; } }
         public string brandName { get { return this.BrandName; } set { this.BrandName = value; } }
         public string productCode { get { return this.ProductCode; } set { this.ProductCode = value; } }
 
