@@ -11,15 +11,15 @@ using Newtonsoft.Json;
 public class InvAddress
  {		/// 邮政编码
  		private string ZipCode;		/// 备注
- 		private string RemaRk;		/// 电话号码
+ 		private string Remark;		/// 电话号码
  		private string PhoneNum;		/// 城市
- 		private string InvCIty;		/// 固定电话
+ 		private string InvCity;		/// 固定电话
  		private string TelePhone;		/// 街道地址
- 		private string StreetAddreSS;		/// 地址编号
+ 		private string StreetAddress;		/// 地址编号
  		private string InvAddrId;		/// 库存地址名称
  		private string InvName;		/// 地区
- 		private string InvRegIon;		/// 省份
- 		private string InvProvInce;		/// 联系人
+ 		private string InvRegion;		/// 省份
+ 		private string InvProvince;		/// 联系人
  		private string InvContact; 
 		 
 		public string zipCode
@@ -29,8 +29,8 @@ public class InvAddress
 		}
 		public string remark
 		{
-			 get { return  RemaRk;}
-			 set { this.RemaRk = value;}
+			 get { return  Remark;}
+			 set { this.Remark = value;}
 		}
 		public string phoneNum
 		{
@@ -43,8 +43,8 @@ public class InvAddress
 		/// </summary>
 		public string invCity
 		{
-			 get { return  InvCIty;}
-			 set { this.InvCIty = value;}
+			 get { return  InvCity;}
+			 set { this.InvCity = value;}
 		}
 		public string telePhone
 		{
@@ -53,8 +53,8 @@ public class InvAddress
 		}
 		public string streetAddress
 		{
-			 get { return  StreetAddreSS;}
-			 set { this.StreetAddreSS = value;}
+			 get { return  StreetAddress;}
+			 set { this.StreetAddress = value;}
 		}
 		public string invAddrId
 		{
@@ -68,13 +68,13 @@ public class InvAddress
 		}
 		public string invRegion
 		{
-			 get { return  InvRegIon;}
-			 set { this.InvRegIon = value;}
+			 get { return  InvRegion;}
+			 set { this.InvRegion = value;}
 		}
 		public string invProvince
 		{
-			 get { return  InvProvInce;}
-			 set { this.InvProvInce = value;}
+			 get { return  InvProvince;}
+			 set { this.InvProvince = value;}
 		}
 		public string invContact
 		{
@@ -87,7 +87,7 @@ namespace teltero.Models.CustomInventoryModel
 { 
 public class InvCity
  {		/// 城市code码
- 		private string InvCItyCode;		/// 城市名称
+ 		private string InvCityCode;		/// 城市名称
  		private string InvCityName; 
 		 
 		public string invCityName
@@ -97,8 +97,8 @@ public class InvCity
 		}
 		public string invCityCode
 		{
-			 get { return  InvCItyCode;}
-			 set { this.InvCItyCode = value;}
+			 get { return  InvCityCode;}
+			 set { this.InvCityCode = value;}
 		}
 	}
 	 } 
@@ -109,13 +109,13 @@ namespace teltero.Models.CustomInventoryModel
 /// </summary>
 public class InvCitys
  {		/// 城市
- 		private List<InvCity> InvCIty; 
+ 		private List<InvCity> InvCity; 
 		 	
 		[JsonConverter(typeof(JNListConverter))]
 		public List<InvCity> invCity
 		{
-			 get { return  InvCIty;}
-			 set { this.InvCIty = value;}
+			 get { return  InvCity;}
+			 set { this.InvCity = value;}
 		}
 	}
 	 } 
@@ -123,7 +123,7 @@ namespace teltero.Models.CustomInventoryModel
 { 
 public class InvProvince
  {		/// 省份code码
- 		private string InvProvInceCode;		/// 省份名称
+ 		private string InvProvinceCode;		/// 省份名称
  		private string InvProvinceName; 
 		 
 		public string invProvinceName
@@ -133,8 +133,8 @@ public class InvProvince
 		}
 		public string invProvinceCode
 		{
-			 get { return  InvProvInceCode;}
-			 set { this.InvProvInceCode = value;}
+			 get { return  InvProvinceCode;}
+			 set { this.InvProvinceCode = value;}
 		}
 	}
 	 } 
@@ -145,13 +145,13 @@ namespace teltero.Models.CustomInventoryModel
 /// </summary>
 public class InvProvinces
  {		/// 省份
- 		private List<InvProvince> InvProvInce; 
+ 		private List<InvProvince> InvProvince; 
 		 	
 		[JsonConverter(typeof(JNListConverter))]
 		public List<InvProvince> invProvince
 		{
-			 get { return  InvProvInce;}
-			 set { this.InvProvInce = value;}
+			 get { return  InvProvince;}
+			 set { this.InvProvince = value;}
 		}
 	}
 	 } 

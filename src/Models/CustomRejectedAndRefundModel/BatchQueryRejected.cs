@@ -11,15 +11,15 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 退款金额.
 		///</summary>		
-		private string RetuRnMoney;
+		private string ReturnMoney;
 		/// <summary>
 		/// Money arrives as text and nothing here parses it, so callers convert it and must handle
 		/// null or an unparsable value.
 		/// </summary>
 		public string returnMoney
 		{
-            get { return RetuRnMoney; }
-            set { RetuRnMoney = value; }
+            get { return ReturnMoney; }
+            set { ReturnMoney = value; }
 		}
 
         private string Customer;
@@ -39,15 +39,15 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 订单号码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		/// <summary>
-		/// The backing field's odd casing does not matter: Json.NET reads and writes the public
+		/// The backing field's casing does not matter: Json.NET reads and writes the public
 		/// property, so the wire key is orderCode.
 		/// </summary>
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 
         /// <summary>
@@ -63,14 +63,14 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 状态通过时间.
 		///</summary>		
-		private string StatuSPaSSTime;
+		private string StatusPassTime;
 		/// <summary>
 		/// Held as text like every time field here; no format is enforced on read.
 		/// </summary>
 		public string statusPassTime
 		{
-            get { return StatuSPaSSTime; }
-            set { StatuSPaSSTime = value; }
+            get { return StatusPassTime; }
+            set { StatusPassTime = value; }
 		}
 
         /// <summary>
@@ -83,28 +83,28 @@ namespace teltero.Models.CustomRejectedAndRefundModel
             set { OrderStatusChangeTime = value; }
 		}
 
-        private string StatuSDeSc;
+        private string StatusDesc;
 		public string statusDesc
 		{
-            get { return StatuSDeSc; }
-            set { StatuSDeSc = value; }
+            get { return StatusDesc; }
+            set { StatusDesc = value; }
 		}
 
-        private string RetuRnReason;
+        private string ReturnReason;
 		public string returnReason
 		{
-            get { return RetuRnReason; }
-            set { RetuRnReason = value; }
+            get { return ReturnReason; }
+            set { ReturnReason = value; }
 		}
 
         /// <summary>
 		/// 物流公司编码.
 		///</summary>		
-		private string ExprEssCompanyCodE;
+		private string ExpressCompanyCode;
 		public string expressCompanyCode
 		{
-            get { return ExprEssCompanyCodE; }
-            set { ExprEssCompanyCodE = value; }
+            get { return ExpressCompanyCode; }
+            set { ExpressCompanyCode = value; }
 		}
 
         /// <summary>
@@ -127,11 +127,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
             set { OrderLineNumber = value; }
 		}
 
-        private string ExprEssNo;
+        private string ExpressNo;
 		public string expressNo
 		{
-            get { return ExprEssNo; }
-            set { ExprEssNo = value; }
+            get { return ExpressNo; }
+            set { ExpressNo = value; }
 		}
 
         private string DealMoney;

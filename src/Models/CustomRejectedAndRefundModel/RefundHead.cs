@@ -11,14 +11,14 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 订单号码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		/// <summary>
 		/// Only the order code is carried, under the key orderCode.
 		/// </summary>
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 	}
 }

@@ -38,11 +38,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
 		/// 退货单号。
 		/// 获得验证码的订单编码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 
         /// <summary>

@@ -11,15 +11,15 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 物流公司编码.
 		///</summary>		
-		private string ExprEsscompanycodE;
+		private string Expresscompanycode;
 		/// <summary>
 		/// Differs from expressCompanyCode below only in case. Both are written as separate JSON
 		/// keys, and on read each key binds to the property whose name matches it exactly.
 		/// </summary>
 		public string expresscompanycode
 		{
-            get { return ExprEsscompanycodE; }
-            set { ExprEsscompanycodE = value; }
+            get { return Expresscompanycode; }
+            set { Expresscompanycode = value; }
 		}
 
         /// <summary>
@@ -35,11 +35,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 退货金额.
 		///</summary>		
-		private string RetuRnMoney;
+		private string ReturnMoney;
 		public string returnMoney
 		{
-            get { return RetuRnMoney; }
-            set { RetuRnMoney = value; }
+            get { return ReturnMoney; }
+            set { ReturnMoney = value; }
 		}
 
         private string State;
@@ -89,11 +89,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 订单号码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 
         /// <summary>

@@ -11,11 +11,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
         /// <summary>
 		/// 订单号码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 
         private string Address;

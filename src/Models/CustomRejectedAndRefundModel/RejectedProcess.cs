@@ -19,11 +19,11 @@ namespace teltero.Models.CustomRejectedAndRefundModel
 		/// 退货单号。
 		/// 获得验证码的订单编码.
 		///</summary>		
-		private string OrderCOde;
+		private string OrderCode;
 		public string orderCode
 		{
-            get { return OrderCOde; }
-            set { OrderCOde = value; }
+            get { return OrderCode; }
+            set { OrderCode = value; }
 		}
 
         /// <summary>
@@ -91,15 +91,15 @@ namespace teltero.Models.CustomRejectedAndRefundModel
 		/// 34: 15天后不能再售后
 		/// 35: 该订单明细行号的商品不在该订单中
 		///</summary>		
-		private string Error_codE;
+		private string Error_code;
 		/// <summary>
 		/// Codes "1" to "35" come as strings; match them as text, for example "19" for the 15-day
 		/// limit, and treat an unlisted value as unknown.
 		/// </summary>
 		public string error_code
 		{
-            get { return Error_codE; }
-            set { Error_codE = value; }
+            get { return Error_code; }
+            set { Error_code = value; }
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// 区县编码
         /// </summary>
-        private string DistrictCoDe;
+        private string DistrictCode;
         
         /// <summary>
         /// 区县名称
@@ -101,10 +101,10 @@ namespace teltero.Models.CustomSaleModel
         public string districtCode
         {
             // The JSON name comes from this property, districtCode. The backing field's casing,
-            // DistrictCoDe, never reaches the wire, because Newtonsoft.Json skips private fields
+            // DistrictCode, never reaches the wire, because Newtonsoft.Json skips private fields
             // by default.
-            get { return DistrictCoDe; } 
-            set { DistrictCoDe = value; } 
+            get { return DistrictCode; } 
+            set { DistrictCode = value; } 
         }
 
         /// <summary>

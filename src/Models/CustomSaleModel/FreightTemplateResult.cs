@@ -17,7 +17,7 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// nationalcityFlag
         /// </summary>
-        private string NatioNalcityFlag;
+        private string NationalcityFlag;
         
         /// <summary>
         /// shippingType
@@ -62,7 +62,7 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// toteType
         /// </summary>
-        private string ToTeType;
+        private string ToteType;
 
         /// <summary>
         /// freightList
@@ -83,9 +83,9 @@ namespace teltero.Models.CustomSaleModel
         public string nationalcityFlag
         {
             // nationalcityFlag takes its camelCase JSON name from the property. The field's
-            // casing, NatioNalcityFlag, is never serialized.
-            get { return NatioNalcityFlag; } 
-            set { NatioNalcityFlag = value; } 
+            // casing, NationalcityFlag, is never serialized.
+            get { return NationalcityFlag; } 
+            set { NationalcityFlag = value; } 
         }
 
         /// <summary>
@@ -170,9 +170,9 @@ namespace teltero.Models.CustomSaleModel
         /// </summary>
         public string toteType
         {
-            // The JSON name is toteType, taken from the property, not from the field ToTeType.
-            get { return ToTeType; } 
-            set { ToTeType = value; } 
+            // The JSON name is toteType, taken from the property, not from the field ToteType.
+            get { return ToteType; } 
+            set { ToteType = value; } 
         }
 
  

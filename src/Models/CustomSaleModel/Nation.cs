@@ -11,12 +11,12 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// 国家名称
         /// </summary>
-        private string NatioNName;
+        private string NationName;
         
         /// <summary>
         /// 国家编码
         /// </summary>
-        private string NatioNCode;
+        private string NationCode;
 
         /// <summary>
         /// 国家名称
@@ -25,8 +25,8 @@ namespace teltero.Models.CustomSaleModel
         {
             // JSON names come from the properties, nationName and nationCode. The private fields
             // are not serialized.
-            get { return NatioNName; } 
-            set { NatioNName = value; } 
+            get { return NationName; } 
+            set { NationName = value; } 
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace teltero.Models.CustomSaleModel
         public string nationCode
         {
             // Name and code are stored separately and are never checked against each other.
-            get { return NatioNCode; } 
-            set { NatioNCode = value; } 
+            get { return NationCode; } 
+            set { NationCode = value; } 
         }
 
  

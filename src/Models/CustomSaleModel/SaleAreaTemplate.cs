@@ -16,17 +16,17 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// 模板ID
         /// </summary>
-        private string TemplaTeId;
+        private string TemplateId;
         
         /// <summary>
         /// 模板名称
         /// </summary>
-        private string TemplaTeName;
+        private string TemplateName;
         
         /// <summary>
         /// 国家
         /// </summary>
-        private string NatioN;
+        private string Nation;
         
         /// <summary>
         /// 省列表
@@ -49,8 +49,8 @@ namespace teltero.Models.CustomSaleModel
         /// </summary>
         public string templateId
         {
-            get { return TemplaTeId; } 
-            set { TemplaTeId = value; } 
+            get { return TemplateId; } 
+            set { TemplateId = value; } 
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace teltero.Models.CustomSaleModel
         /// </summary>
         public string templateName
         {
-            get { return TemplaTeName; } 
-            set { TemplaTeName = value; } 
+            get { return TemplateName; } 
+            set { TemplateName = value; } 
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace teltero.Models.CustomSaleModel
         public string nation
         {
             // nation is a plain string here, not a Nation object, so only one value is carried.
-            get { return NatioN; } 
-            set { NatioN = value; } 
+            get { return Nation; } 
+            set { Nation = value; } 
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// 区域实体id
         /// </summary>
-        private string TemplaTeId;
+        private string TemplateId;
         
         /// <summary>
         /// 查询类群组合
@@ -22,7 +22,7 @@ namespace teltero.Models.CustomSaleModel
         /// <summary>
         /// 区域名称
         /// </summary>
-        private string TemplaTeName;
+        private string TemplateName;
 
         /// <summary>
         /// 区域实体id
@@ -31,8 +31,8 @@ namespace teltero.Models.CustomSaleModel
         {
             // templateId and templateName are separate strings. Nothing checks that they name the
             // same template.
-            get { return TemplaTeId; } 
-            set { TemplaTeId = value; } 
+            get { return TemplateId; } 
+            set { TemplateId = value; } 
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace teltero.Models.CustomSaleModel
         /// </summary>
         public string templateName
         {
-            get { return TemplaTeName; } 
-            set { TemplaTeName = value; } 
+            get { return TemplateName; } 
+            set { TemplateName = value; } 
         }
 
  

@@ -9,15 +9,15 @@ namespace teltero.Models.CustomTransactionModel
 	/// </summary>
 	public class SendDetailResponse
 	{
-		private string SendreSult;
+		private string Sendresult;
 		private string ProductCode;
-		private string OrderCOde;
+		private string OrderCode;
 		private string OrderLineNumber;
 	
   
 		public string sendresult{
-			get{ return SendreSult;}
-			set{ SendreSult = value;}
+			get{ return Sendresult;}
+			set{ Sendresult = value;}
 		}
 
 		public string productCode{
@@ -26,8 +26,8 @@ namespace teltero.Models.CustomTransactionModel
 		}
 
 		public string orderCode{
-			get{ return OrderCOde;}
-			set{ OrderCOde = value;}
+			get{ return OrderCode;}
+			set{ OrderCode = value;}
 		}
 
 		public string orderLineNumber{

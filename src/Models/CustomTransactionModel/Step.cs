@@ -8,18 +8,18 @@ namespace teltero.Models.CustomTransactionModel
 	/// </summary>
 	public class Step
 	{
-		private string StatuSTime;
-		private string StatuSContent;
+		private string StatusTime;
+		private string StatusContent;
 	
   
 		public string statusTime{
-			get{ return StatuSTime;}
-			set{ StatuSTime = value;}
+			get{ return StatusTime;}
+			set{ StatusTime = value;}
 		}
 
 		public string statusContent{
-			get{ return StatuSContent;}
-			set{ StatuSContent = value;}
+			get{ return StatusContent;}
+			set{ StatusContent = value;}
 		}
 	
 	}
