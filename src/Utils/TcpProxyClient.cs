@@ -57,10 +57,10 @@ namespace teltero.Utils
             WebResponse response = proxyRequest.GetResponse();
             //get stream and type
             Stream stream = response.GetResponseStream();
-            Type proxyConstantType = stream.GetType();
+            Type streamType = stream.GetType();
 
             //ProxyCore
-            PropertyInfo proxyCorePropertyInfo = proxyConstantType.GetProperty("Connection", BindingFlags.NonPublic | BindingFlags.Instance);
+            PropertyInfo proxyCorePropertyInfo = streamType.GetProperty("Connection", BindingFlags.NonPublic | BindingFlags.Instance);
             var proxyCoreValue = proxyCorePropertyInfo.GetValue(stream, null);
 
             //networkStream
