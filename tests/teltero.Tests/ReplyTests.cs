@@ -47,6 +47,20 @@ namespace teltero.Tests
         }
 
         [Fact]
+        public void CategoryNodeListsReadArrays()
+        {
+            string body = "{\"firstNodeList\":[{\"firstCategoryCode\":\"1\",\"secondNodeList\":[{\"secondCategoryCode\":\"11\"},"
+                + "{\"secondCategoryCode\":\"12\"}]},{\"firstCategoryCode\":\"2\"}]}";
+
+            // No request in the library answers with this reply, so its title object is read as
+            // DeserializeObject reads it.
+            var response = JObject.Parse(body).ToObject<teltero.BizResponse.CustomStoreResponse.CategoryQueryResponse>();
+
+            Assert.Equal(2, response.firstNodeList.Count);
+            Assert.Equal("12", response.firstNodeList[0].secondNodeList[1].secondCategoryCode);
+        }
+
+        [Fact]
         public void SnHeadFillsRespHead()
         {
             string reply = "{\"sn_responseContent\":{\"sn_head\":{\"pageNo\":2,\"pageTotal\":3,\"totalSize\":25},"

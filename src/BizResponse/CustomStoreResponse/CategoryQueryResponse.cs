@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using teltero.Models.CustomStoreModel;
 using Newtonsoft.Json;
 using teltero.Parsers;
@@ -17,10 +18,9 @@ namespace teltero.BizResponse.CustomStoreResponse
         private string ReturnFlag;
 
         /// <summary>
-        /// Unlike the list fields in these responses, this holds a single node object with no
-        /// JNListConverter, so Json.NET's default object handling applies.
+        /// Like the node lists below it, this list is bound through JNListConverter.
         /// </summary>
-        private CategoryQueryFirstNodeListRes FirstNodeList;
+        private List<CategoryQueryFirstNodeListRes> FirstNodeList;
 
 
         /**
@@ -31,7 +31,8 @@ namespace teltero.BizResponse.CustomStoreResponse
             get { return ReturnFlag; }
             set { this.ReturnFlag = value; }
         }
-        public  CategoryQueryFirstNodeListRes firstNodeList
+        [JsonConverter(typeof(JNListConverter))]
+        public  List<CategoryQueryFirstNodeListRes> firstNodeList
         {
             get { return FirstNodeList; }
             set { this.FirstNodeList = value; }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using teltero.Parsers;
+using Newtonsoft.Json;
 namespace teltero.Models.CustomStoreModel
 {
     /// <summary>
@@ -29,15 +32,15 @@ namespace teltero.Models.CustomStoreModel
         }
     
         /// <summary>
-        /// This is typed as a single second-level node rather than a list. The third and fourth
-        /// levels below it are lists bound through JNListConverter.
+        /// Like the third and fourth levels below it, this list is bound through JNListConverter.
         /// </summary>
-        private CategoryQuerySecondNodeListRes SecondNodeList;
+        private List<CategoryQuerySecondNodeListRes> SecondNodeList;
 
         /// <summary>
         /// 二级类目节点列表
         /// </summary>
-        public CategoryQuerySecondNodeListRes secondNodeList
+        [JsonConverter(typeof(JNListConverter))]
+        public List<CategoryQuerySecondNodeListRes> secondNodeList
         {
         	get { return SecondNodeList; } 
         	set { SecondNodeList = value;} 
